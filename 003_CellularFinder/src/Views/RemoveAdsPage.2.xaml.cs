@@ -1,0 +1,6 @@
+namespace CellularFinder.Views
+{
+    public partial class RemoveAdsPage : global::Xamarin.Forms.ContentPage
+    {
+    }
+}
