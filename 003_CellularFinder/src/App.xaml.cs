@@ -11,6 +11,8 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
+[assembly: XamlCompilation(XamlCompilationOptions.Compile)]
+
 namespace CellularFinder
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
@@ -66,14 +68,12 @@ namespace CellularFinder
 
         void AppActions_OnAppAction(object sender, AppActionEventArgs e)
         {
-            // The existing comment covers the intent. Note that the handler removed is the one on
-            // the App now in Current, and this call returns without composing mail.
             if (Current != this)
             {
                 if (Current is App app)
                 {
                     // kill the duplicate event so it doesn't fire twice on the second page instance of the app
-                    AppActions.OnAppAction -= app.AppActions_OnAppAction;
+                    AppActions.OnAppAction -= AppActions_OnAppAction;
                     return;
                 }
             }

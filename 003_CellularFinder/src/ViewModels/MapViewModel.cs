@@ -9,7 +9,8 @@ using Xamarin.Essentials;
 using CellularFinder.Common;
 using CellularFinder.Helpers;
 using CellularFinder.Services;
-using static GlobalStatic;
+using static CellularFinder.GlobalStatic;
+using Map = Xamarin.Forms.GoogleMaps.Map;
 using CellularFinder.Models.Place;
 using CellularFinder.Resources.Localization;
 using System.Collections.ObjectModel;
@@ -439,7 +440,7 @@ namespace CellularFinder.ViewModels
 		{
 			List<CellTower> result = new List<CellTower>();
 			bool isFree = !PurchaseManagerAndroid.PurchaseExist;
-			if (CurrentDataSource == DataSource.All)
+			if (CurrentDataSource == DataSource.Worldwide)
 			{
 				result = await CellularService.GetTowersByLocationPostAsync(minLan, minLon, maxLan, maxLon, isFree, FilterSampleValue);
 			}

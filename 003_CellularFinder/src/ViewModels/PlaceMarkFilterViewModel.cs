@@ -1,4 +1,4 @@
-using CellularFinder.Common.Enums;
+using static CellularFinder.Common.Enums;
 using CellularFinder.Helpers;
 using CellularFinder.Models;
 using System.Collections.ObjectModel;

@@ -1,4 +1,4 @@
-using CellularFinder.Common.Enums;
+using static CellularFinder.Common.Enums;
 using CellularFinder.Models;
 using CellularFinder.Services;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using CellularFinder.Common;
-using CellularFinder.Common.Enums;
+using static CellularFinder.Common.Enums;
 using CellularFinder.Helpers;
 using Xamarin.Forms;
 

@@ -67,6 +67,8 @@ namespace CellularFinder.ViewModels
         public WelcomeViewModel()
         {
             dataContext = new RemoveAdsViewModel();
+            // A plan bought on the last slide closes the onboarding.
+            dataContext.ClosePage = () => ClosePage?.Invoke();
             Items = new List<WelcomeItem>()
             {
                 new WelcomeItem()

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Threading.Tasks;
 using CellularFinder.CustomControls;
 using CellularFinder.Extensions;
-using CellularFinder.Models.PopupData;
 using CellularFinder.Resources.Localization;
 using CellularFinder.ViewModels;
 using DIPS.Xamarin.UI.Controls.Modality;
@@ -29,17 +28,11 @@ namespace CellularFinder.Views
         private Map WeatherMap;
         private SegmentedControl NetworkTypeSegmented;
 
-        public MapPage()
-        {
-            InitializeComponent();
-
-        }
-
         /// <summary>
-        /// Builds the page in code: page styles, then a sheet hosted by a ModalityLayout, then map
-        /// overlays stacked in one grid cell, with the ad banner below the grid in a StackLayout.
+        /// The page styles; MapPage.xaml's sheet content uses them, so they are made before it is
+        /// loaded.
         /// </summary>
-        private void InitializeComponent()
+        private void BuildStyles()
         {
             var legendText = new Style(typeof(Label));
             legendText.Setters.Add(new Setter { Property = Label.TextColorProperty, Value = Color.Black });
@@ -69,7 +62,15 @@ namespace CellularFinder.Views
                 { "LegendDescription", legendDescription },
                 { "LegendCircle", legendCircle }
             };
+        }
 
+        /// <summary>
+        /// Builds the rest of the page in code: a sheet hosted by a ModalityLayout, holding the
+        /// content loaded from MapPage.xaml, then map overlays stacked in one grid cell, with the
+        /// ad banner below the grid in a StackLayout.
+        /// </summary>
+        private void BuildLayout()
+        {
             Title = (string)((IMarkupExtension)new TranslateExtension { Text = "MapText" }).ProvideValue(null);
 
             faqItem = new ToolbarItem { StyleId = "faqItem" };
@@ -87,6 +88,7 @@ namespace CellularFinder.Views
             ModalLayout.SetBinding(SheetBehavior.TitleProperty, "SheetTitle");
             ModalLayout.SetValue(SheetBehavior.CancelTitleProperty, LocalizeResource.CloseButton);
             ModalLayout.SetValue(SheetBehavior.IsCancelButtonVisibleProperty, true);
+            ModalLayout.SetValue(SheetBehavior.SheetContentProperty, Content);
 
             var modalityLayout = new ModalityLayout();
             modalityLayout.Behaviors.Add(ModalLayout);

@@ -1,3 +1,4 @@
+using CellularFinder.Resources.Localization;
 using CellularFinder.Services;
 using System;
 using System.CodeDom.Compiler;
@@ -5,8 +6,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.GoogleMaps;
 using rg = System.Text;
-using Consts = CellularFinder.Common.Constants;
-using dip = DIPS.Xamarin.UI.Controls.Sheet;
 using gmaps = Xamarin.Forms.GoogleMaps;
 using plfg = Plugin.Segmented.Control;
 using plfe = Plugin.Segmented.Event;
@@ -24,7 +23,9 @@ namespace CellularFinder.Views
 
         public MapPage()
         {
+            BuildStyles();
             InitializeComponent();
+            BuildLayout();
             InitDefault();
 
             // The view model is built after InitializeComponent because WeatherMap only exists
@@ -49,7 +50,7 @@ namespace CellularFinder.Views
 
         private void InitToolbar()
         {
-            var menu = new ToolbarItem();
+            var menu = faqItem;
             menu.IconImageSource = new FontImageSource
             {
                 FontFamily = "IconsSolidFont",
@@ -57,14 +58,12 @@ namespace CellularFinder.Views
                 Size = TabSize
             };
             menu.Clicked += Faq_Clicked;
-
-            ToolbarItems.Add(menu);
         }
 
         private async void Faq_Clicked(object sender, EventArgs e)
         {
             Consts.TrackEvent("map_open_faq");
-            await Browser.OpenAsync(Resources.Localization.LocalizeResource.FAQLink);
+            await Browser.OpenAsync(LocalizeResource.FAQLink);
         }
 
         private void InitDefault()
@@ -132,20 +131,20 @@ namespace CellularFinder.Views
 
         private async void ChangeMapType(object sender, EventArgs e)
         {
-            var displaySelected = await DisplayActionSheet(Resources.Localization.LocalizeResource.MapTypeTitle,
-                Resources.Localization.LocalizeResource.Cancel, null,
-                Resources.Localization.LocalizeResource.MapTypeStreet, Resources.Localization.LocalizeResource.MapTypeSatellite,
-                Resources.Localization.LocalizeResource.MapTypeHybrid, Resources.Localization.LocalizeResource.MapTypeTerrain);
+            var displaySelected = await DisplayActionSheet(LocalizeResource.MapTypeTitle,
+                LocalizeResource.Cancel, null,
+                LocalizeResource.MapTypeStreet, LocalizeResource.MapTypeSatellite,
+                LocalizeResource.MapTypeHybrid, LocalizeResource.MapTypeTerrain);
             // The action sheet returns the text of the chosen button, so each option is matched
             // against the same localized strings it was shown with. Cancel or a dismissal matches
             // nothing and leaves the map type unchanged.
-            if (displaySelected == Resources.Localization.LocalizeResource.MapTypeStreet)
+            if (displaySelected == LocalizeResource.MapTypeStreet)
                 WeatherMap.MapType = gmaps.MapType.Street;
-            else if (displaySelected == Resources.Localization.LocalizeResource.MapTypeSatellite)
+            else if (displaySelected == LocalizeResource.MapTypeSatellite)
                 WeatherMap.MapType = gmaps.MapType.Satellite;
-            else if (displaySelected == Resources.Localization.LocalizeResource.MapTypeHybrid)
+            else if (displaySelected == LocalizeResource.MapTypeHybrid)
                 WeatherMap.MapType = gmaps.MapType.Hybrid;
-            else if (displaySelected == Resources.Localization.LocalizeResource.MapTypeTerrain)
+            else if (displaySelected == LocalizeResource.MapTypeTerrain)
                 WeatherMap.MapType = gmaps.MapType.Terrain;
 
             // This also runs after a cancel, and then it logs the map type that was already set.
@@ -212,6 +211,7 @@ namespace CellularFinder.Views
             if (Common.PurchaseManagerAndroid.PurchaseExist)
             {
                 Consts.TrackEvent("open_panorama");
+                OnOpeStreetView(sender, e);
             }
             else
                 OnBuyPremium(null, null);

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using CellularFinder.Helpers;
 using CellularFinder.Models;
-using CellularFinder.Models.Markers;
 using CellularFinder.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;

@@ -2,7 +2,6 @@ using System;
 using CellularFinder.Extensions;
 using CellularFinder.Models;
 using CellularFinder.ViewModels;
-using Nominatim.API.Geocoders;
 using Xamarin.Forms;
 
 namespace CellularFinder.Views {

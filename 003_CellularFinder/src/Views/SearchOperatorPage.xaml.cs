@@ -1,6 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using CellularFinder.Common.Enums;
+using static CellularFinder.Common.Enums;
 using CellularFinder.ViewModels;
 
 namespace CellularFinder.Views

@@ -3,7 +3,6 @@ using CellularFinder.Extensions;
 using CellularFinder.Resources.Localization;
 using CellularFinder.Services;
 using CellularFinder.ViewModels;
-using CellularFinder.ViewModels.Vehicles.Details;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -13,16 +12,8 @@ namespace CellularFinder.Views
 {
     public partial class SettingsPage : ContentPage
     {
-        public SettingsPage()
-        {
-            InitializeComponent();
-
-            // Must run after InitializeComponent, which assigns SubscriptionMenu and MapSettings;
-            // before that both fields are null.
-            SubscriptionMenu.IsVisible = AppSettingsConfiguration.IsSubscriptionsEnabled;
-            // The map data source section is hidden while a car park marker click is active.
-            MapSettings.IsVisible = !DependencyService.Resolve<ICarParkService>().CarParkMarkerClick;
-        }
+        private Label SubscriptionMenu;
+        private Frame MapSettings;
 
         /// <summary>
         /// Phone is the fallback: any idiom other than Tablet, including desktop or TV, gets the
@@ -39,7 +30,7 @@ namespace CellularFinder.Views
         {
             var frameStyle = new Style(typeof(Frame));
             frameStyle.Setters.Add(new Setter { Property = Frame.CornerRadiusProperty, Value = 12f });
-            frameStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0) });
+            frameStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(0) });
             frameStyle.Setters.Add(new Setter { Property = Frame.HasShadowProperty, Value = false });
             frameStyle.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = new DynamicResource("SettingsFrameBackground") });
 

@@ -1,6 +1,6 @@
 using System;
 using CellularFinder.Common;
-using CellularFinder.Common.Enums;
+using static CellularFinder.Common.Enums;
 using CellularFinder.Resources.Localization;
 using CellularFinder.ViewModels;
 using Xamarin.Essentials;

@@ -1,7 +1,6 @@
 using System.Linq;
 
 using CellularFinder.ViewModels;
-using Nominatim.API.Geocoders;
 
 using Xamarin.Forms;
 using Xamarin.Forms.PancakeView;
@@ -11,7 +10,6 @@ using static Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page;
 
 namespace CellularFinder.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WelcomePage : ContentPage
     {
         /// <summary>
@@ -20,11 +18,6 @@ namespace CellularFinder.Views
         /// </summary>
         private CarouselView WelcomeCarousel;
         private IndicatorView indicatorView;
-
-        public WelcomePage()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// Styles are registered before the views are created, so every control picks them up when
@@ -182,7 +175,7 @@ namespace CellularFinder.Views
                 {
                     SnapPointsType = SnapPointsType.MandatorySingle
                 },
-                ItemTemplate = new DataTemplate(LoadDataTemplate)
+                ItemTemplate = new DataTemplate(() => new bd(this).LoadDataTemplate())
             };
             WelcomeCarousel.SetBinding(CarouselView.ItemsSourceProperty, "Items");
             WelcomeCarousel.SetBinding(CarouselView.PositionProperty, new Binding("Position", BindingMode.TwoWay));

@@ -4,14 +4,13 @@ using Xamarin.Forms.Xaml;
 
 namespace CellularFinder.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WelcomePage : ContentPage
     {
-        public WelcomePage()
+        /// <summary>
+        /// Runs after the page is built and its BindingContext set.
+        /// </summary>
+        private void ApplyStartPosition()
         {
-            // Must run first: the XAML sets BindingContext and creates WelcomeCarousel and
-            // indicatorView.
-            InitializeComponent();
             WelcomeViewModel model = (WelcomeViewModel)BindingContext;
 
             // Carousel and indicator start at the same page.

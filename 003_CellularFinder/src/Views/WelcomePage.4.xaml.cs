@@ -9,6 +9,13 @@ namespace CellularFinder.Views
 	{
 		private sealed partial class bd
 		{
+			private readonly WelcomePage root;
+
+			internal bd(WelcomePage root)
+			{
+				this.root = root;
+			}
+
 			/// <summary>
 			/// Builds one carousel slide in code; every binding path resolves against the slide
 			/// item, except the plan cards (rebound to DataContext) and the two links (bound
@@ -244,11 +251,9 @@ namespace CellularFinder.Views
 					TextDecorations = TextDecorations.Underline
 				};
 				var tap = new TapGestureRecognizer();
-				// The source is the element named WelcomeCarousel, so the path starts with
-				// BindingContext to reach the page-level commands rather than the slide item's; if
-				// no element has that name, the binding has no usable source and the link does
-				// nothing.
-				tap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding(commandPath, source: root.FindByName<object>("WelcomeCarousel")));
+				// The source is the page's carousel, so the path starts with BindingContext to reach
+				// the page-level commands rather than the slide item's.
+				tap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding(commandPath, source: root.WelcomeCarousel));
 				link.GestureRecognizers.Add(tap);
 				return link;
 			}

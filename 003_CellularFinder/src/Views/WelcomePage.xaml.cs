@@ -21,6 +21,7 @@ namespace CellularFinder.Views
 			vm.ClosePage += OnClosePage;
 
 			BindingContext = vm;
+			ApplyStartPosition();
 		}
 
 		private void OnClosePage()

@@ -1,0 +1,7 @@
+namespace CellularFinder.Interfaces
+{
+	public interface IFirebaseAnalyticsService
+	{
+		void TrackEvent(string eventName);
+	}
+}
