@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using CellularFinder.Droid;
+using CellularFinder.Server;
+using Xamarin.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CellularFinder.Tests.App
+{
+    /// <summary>
+    /// Plays the phone: a fresh device, the server stand-in, and Android starting the app through
+    /// MainActivity; helpers find views and play a user's taps.
+    /// </summary>
+    public static class AppHost
+    {
+        static readonly Lazy<string> server = new Lazy<string>(() =>
+        {
+            var app = ServerHost.Create(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
+            app.StartAsync().GetAwaiter().GetResult();
+            return app.Urls.First() + "/";
+        });
+
+        /// <summary>
+        /// A new phone at the given place: empty preferences, nothing bought, nothing recorded.
+        /// </summary>
+        public static void NewDevice(string location = "55.7558,37.6173")
+        {
+            Environment.SetEnvironmentVariable("CELLULARFINDER_API", server.Value);
+            Environment.SetEnvironmentVariable("CELLULARFINDER_PREFS", Path.Combine(Path.GetTempPath(), $"cellularfinder-{Guid.NewGuid()}.json"));
+            Environment.SetEnvironmentVariable("CELLULARFINDER_LOCATION", location);
+            Xamarin.Essentials.StandIn.Requests.Clear();
+            Xamarin.Forms.Platform.Android.StandInDialogs.Answers.Clear();
+            Xamarin.Forms.Platform.Android.StandInDialogs.Shown.Clear();
+            Plugin.InAppBilling.InAppBillingImplementation.CompletePurchases = false;
+            Plugin.InAppBilling.InAppBillingImplementation.Owned.Clear();
+            GlobalStatic.CellTowersCache.Clear();
+            GlobalStatic.CurrentPosition = new Xamarin.Forms.GoogleMaps.Position(0, 0);
+        }
+
+        /// <summary>
+        /// Android's part of the start: create the launcher activity and call its OnCreate.
+        /// </summary>
+        public static MainActivity Start()
+        {
+            var activity = new MainActivity();
+            new Android.App.Instrumentation().CallActivityOnCreate(activity, null);
+            return activity;
+        }
+
+        /// <summary>
+        /// A returning user: onboarding done, the app started on its MainPage.
+        /// </summary>
+        public static MainActivity StartOnMainPage(string location = "55.7558,37.6173")
+        {
+            NewDevice(location);
+            Helpers.PreferencesHelper.IsWelcomeEnd = true;
+            return Start();
+        }
+
+        public static Page MainPage => Application.Current.MainPage;
+
+        /// <summary>
+        /// The page on top: the last modal, else the pushed page of the current tab.
+        /// </summary>
+        public static Page TopPage
+        {
+            get
+            {
+                var page = MainPage.Navigation.ModalStack.LastOrDefault() ?? MainPage;
+                if (page is TabbedPage tabs)
+                    page = tabs.CurrentPage;
+                return page is NavigationPage navigation ? navigation.CurrentPage : page;
+            }
+        }
+
+        public static T Tab<T>() where T : Page
+        {
+            return ((TabbedPage)MainPage).Children.OfType<NavigationPage>().Select(tab => tab.RootPage).OfType<T>().Single();
+        }
+
+        public static IEnumerable<Element> Tree(Element root)
+        {
+            yield return root;
+            foreach (var child in ((IElementController)root).LogicalChildren)
+            {
+                foreach (var element in Tree(child))
+                    yield return element;
+            }
+        }
+
+        public static T Find<T>(Element root, Func<T, bool> match = null) where T : Element
+        {
+            return Tree(root).OfType<T>().First(element => match == null || match(element));
+        }
+
+        /// <summary>
+        /// The row or label whose text is given, tapped as a user would.
+        /// </summary>
+        public static void TapText(Element root, string text)
+        {
+            var label = Find<Label>(root, item => item.Text == text);
+            Tap(label);
+        }
+
+        public static void Tap(View view)
+        {
+            for (Element element = view; element != null; element = element.Parent)
+            {
+                if (element is Button button)
+                {
+                    button.SendClicked();
+                    return;
+                }
+                if (element is View target && target.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
+                {
+                    tap.SendTapped(target);
+                    return;
+                }
+            }
+            throw new InvalidOperationException("nothing to tap");
+        }
+
+        /// <summary>
+        /// Waits for the app's asynchronous work (server calls, delays) to show its result.
+        /// </summary>
+        public static async Task<T> WaitFor<T>(Func<T> probe, int seconds = 10)
+        {
+            var end = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                var value = probe();
+                if (!EqualityComparer<T>.Default.Equals(value, default) || DateTime.UtcNow > end)
+                    return value;
+                await Task.Delay(50);
+            }
+        }
+    }
+}
