@@ -1,4 +1,5 @@
-// Stand-in for Android.App of Mono.Android: Android creates the launcher Activity and calls OnCreate; here the caller does.
+// Stand-in for Android.App of Mono.Android: Android creates the launcher Activity and has Instrumentation call its
+// OnCreate (through the stand-in JVM, as Java would); here the caller does both.
 using System;
 using Android.Content;
 using Android.Content.PM;
@@ -18,24 +19,32 @@ namespace Android.App
         {
         }
 
-        protected internal virtual void OnCreate(Bundle? savedInstanceState)
+        static Delegate? cb_onCreate;
+        static Delegate? cb_onConfigurationChanged;
+
+        static Delegate GetOnCreate_Landroid_os_Bundle_Handler() => cb_onCreate ??= JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr, IntPtr>)((jnienv, native__this, native_savedInstanceState) =>
+            GetObject<Activity>(native__this, JniHandleOwnership.DoNotTransfer)!.OnCreate(GetObject<Bundle>(native_savedInstanceState, JniHandleOwnership.DoNotTransfer))));
+
+        static Delegate GetOnConfigurationChanged_Landroid_content_res_Configuration_Handler() => cb_onConfigurationChanged ??= JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr, IntPtr>)((jnienv, native__this, native_newConfig) =>
+            GetObject<Activity>(native__this, JniHandleOwnership.DoNotTransfer)!.OnConfigurationChanged(GetObject<Android.Content.Res.Configuration>(native_newConfig, JniHandleOwnership.DoNotTransfer)!)));
+
+        [Register("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
+        protected virtual void OnCreate(Bundle? savedInstanceState)
         {
         }
 
+        [Register("onConfigurationChanged", "(Landroid/content/res/Configuration;)V", "GetOnConfigurationChanged_Landroid_content_res_Configuration_Handler")]
         public virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig)
         {
         }
     }
 
-    /// <summary>
-    /// Android's side of an activity's life: the system calls it to create the activity.
-    /// </summary>
     [Register("android/app/Instrumentation", DoNotGenerateAcw = true)]
     public class Instrumentation : Java.Lang.Object
     {
         public virtual void CallActivityOnCreate(Activity activity, Bundle? icicle)
         {
-            activity.OnCreate(icicle);
+            Java.Interop.JvmStandIn.CallFromJava(activity, "onCreate", "(Landroid/os/Bundle;)V", icicle);
         }
     }
 

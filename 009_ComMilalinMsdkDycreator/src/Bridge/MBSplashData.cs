@@ -36,7 +36,7 @@ namespace Com.Milalin.Msdk.Dycreator.Bridge
             // A non-zero handle here means the Java side is already building this object and the
             // peer has been bound. Creating a second Java instance would leave one of the two
             // without a managed partner.
-            if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+            if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
                 return;
 
             try {

@@ -49,7 +49,7 @@ namespace Android.Runtime
         public static string GetJniName(Type type)
         {
             var name = type.GetCustomAttribute<RegisterAttribute>(false)?.Name;
-            return name ?? (type.Namespace ?? "").ToLowerInvariant().Replace('.', '/') + "/" + type.Name;
+            return name ?? (string.IsNullOrEmpty(type.Namespace) ? "" : type.Namespace.ToLowerInvariant().Replace('.', '/') + "/") + type.Name;
         }
 
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => JvmStandIn.MethodId(kls, name, signature);

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace Java.Interop
@@ -17,7 +18,11 @@ namespace Java.Interop
             public string JavaClass = "java/lang/Object";
             public object? Value;
             public IJavaObject? Peer;
+            public bool MadeInCSharp;
         }
+
+        [ThreadStatic]
+        static bool wrapping;
 
         static readonly object gate = new object();
         static readonly List<JniCall> calls = new List<JniCall>();
@@ -59,7 +64,16 @@ namespace Java.Interop
             {
                 values[i + 2] = ToJni(args[i], descriptors[i], types[i + 2].ParameterType);
             }
-            var result = handler.DynamicInvoke(values);
+            object? result;
+            try
+            {
+                result = handler.DynamicInvoke(values);
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
             var returns = signature.Substring(signature.IndexOf(')') + 1);
             if (result is IntPtr handle && (returns[0] == 'L' || returns[0] == '['))
             {
@@ -131,7 +145,7 @@ namespace Java.Interop
             lock (gate)
             {
                 objects.TryGetValue(handle, out var o);
-                if (o != null && type.IsInstanceOfType(o.Peer))
+                if (o != null && (o.MadeInCSharp || type.IsInstanceOfType(o.Peer)))
                 {
                     return o.Peer;
                 }
@@ -145,7 +159,15 @@ namespace Java.Interop
                 {
                     concrete = InvokerOf(concrete);
                 }
-                return Activator.CreateInstance(concrete, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
+                wrapping = true;
+                try
+                {
+                    return Activator.CreateInstance(concrete, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
+                }
+                finally
+                {
+                    wrapping = false;
+                }
             }
         }
 
@@ -167,7 +189,11 @@ namespace Java.Interop
                 {
                     objects[peer.Handle] = o = new JavaObject();
                 }
-                o.Peer = peer;
+                if (!o.MadeInCSharp)
+                {
+                    o.Peer = peer;
+                    o.MadeInCSharp = !wrapping;
+                }
             }
         }
 

@@ -4,7 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using CellularFinder.Droid;
+using CellularFinder.Resources.Localization;
 using CellularFinder.Server;
+using CellularFinder.ViewModels;
+using CellularFinder.Views;
 using Xamarin.Forms;
 using Xunit;
 
@@ -60,6 +63,20 @@ namespace CellularFinder.Tests.App
             NewDevice(location);
             Helpers.PreferencesHelper.IsWelcomeEnd = true;
             return Start();
+        }
+
+        /// <summary>
+        /// The user buys the monthly plan on the paywall that Settings' "remove ads" row opens;
+        /// the billing stand-in completes it only because the test asks it to.
+        /// </summary>
+        public static async Task BuyPremium()
+        {
+            Plugin.InAppBilling.InAppBillingImplementation.CompletePurchases = true;
+            TapText(Tab<SettingsPage>(), LocalizeResource.RemoveAds);
+            var paywall = (RemoveAdsPage)MainPage.Navigation.ModalStack.Last();
+            await WaitFor(() => ((RemoveAdsViewModel)paywall.BindingContext).Products.Count > 2);
+            Tap(Tree(paywall).OfType<View>().First(view => view.GestureRecognizers.OfType<TapGestureRecognizer>().Any(tap => "1".Equals(tap.CommandParameter))));
+            Assert.True(await WaitFor(() => Common.PurchaseManagerAndroid.PurchaseExist));
         }
 
         public static Page MainPage => Application.Current.MainPage;

@@ -8,8 +8,8 @@ namespace Java.Interop {
 		{
 			// Both arrays are empty, so this call registers no package-name mappings.
 			global::Java.Interop.TypeManager.RegisterPackages(
-					packageNames: new string[] {  },
-					assemblyQualifiedPackageNameTypeMapResolvers: new global::System.Converter<string, global::System.Type> [] {  }
+					packages: new string[] {  },
+					lookups: new global::System.Converter<string, global::System.Type> [] {  }
 			);
 		}
 

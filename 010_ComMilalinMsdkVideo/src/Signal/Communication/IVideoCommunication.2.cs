@@ -4,7 +4,6 @@ using Java.Interop;
 namespace Com.Milalin.Msdk.Video.Signal.Communication
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.milalin.msdk.video.signal.communication']/interface[@name='IVideoCommunication']"
-	[Register ("com/milalin/msdk/video/signal/communication/IVideoCommunication", DoNotGenerateAcw=true)]
 	internal partial class IVideoCommunicationInvoker : global::Java.Lang.Object, global::Com.Milalin.Msdk.Video.Signal.Communication.IVideoCommunication {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.milalin.msdk.video.signal.communication']/interface[@name='IVideoCommunication']/method[@name='reportData' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.String']]"
 		public unsafe void ReportData (global::Java.Lang.Object? p0, string? p1)

@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Milalin.Msdk.Dycreator.Baseview.Rewardpopview {
+	[global::Android.Runtime.Register ("com/milalin/msdk/dycreator/baseview/rewardpopview/AcquireRewardPopViewParameters", DoNotGenerateAcw=true)]
+	public class AcquireRewardPopViewParameters : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/milalin/msdk/dycreator/baseview/rewardpopview/AcquireRewardPopViewParameters", typeof (AcquireRewardPopViewParameters));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AcquireRewardPopViewParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

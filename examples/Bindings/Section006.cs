@@ -1,0 +1,14 @@
+using Android.App;
+using Com.Milalin.Msdk.Nativex.View.Mbfullview;
+
+// 006: the native full-screen ad views and the star rating.
+public static class Section006
+{
+    public static void Run()
+    {
+        var context = new Activity();
+        new MilaLinFullView(context);
+        new MilaLinTopFullView(context).UpdateLayoutParams();
+        new StarLevelLayoutView(context).SetRating(4);
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Com.Milalin.Msdk.Mbbid.Out;
+
+// 007: header bidding: a bid with its listener, the filter constants, a loss code.
+public static class Section007
+{
+    class Listener : Java.Lang.Object, IBidListennning
+    {
+    }
+
+    public static void Run()
+    {
+        var manager = new BidManager("placement", "unit");
+        manager.SetBidListener(new Listener());
+        manager.Bid();
+        BidConstants.BidFilterKeyUnitId = "unit_id";
+        Console.WriteLine($"  unit key: {BidConstants.BidFilterKeyUnitId}, loss code: {BidLossCode.BidTimeOut().CurrentCode}");
+    }
+}

@@ -1,0 +1,21 @@
+using Android.App;
+using Android.Runtime;
+using Com.Milalin.Msdk.Video.BT.Module;
+using Com.Milalin.Msdk.Video.Module;
+using Com.Milalin.Msdk.Video.Signal.Communication;
+using Java.Interop;
+
+// 010: template containers, the end-card control and the JS-to-native bridge.
+public static class Section010
+{
+    public static void Run()
+    {
+        var context = new Activity();
+        var template = new MBTempContainer(context);
+        template.Init(context);
+        new MilaLinBTContainer(context).Broadcast("onShow", null);
+        new MilaLinContainerView(context).ShowEndcard(2);
+        var bridge = Java.Lang.Object.GetObject<IVideoCommunication>(JNIEnv.StartCreateInstance("java/lang/Object", "()V"), JniHandleOwnership.TransferLocalRef)!;
+        JvmStandIn.CallFromJava(bridge, "click", "(Ljava/lang/Object;Ljava/lang/String;)V", null, "{}");
+    }
+}
