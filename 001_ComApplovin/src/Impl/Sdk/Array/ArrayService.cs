@@ -6,7 +6,7 @@ namespace Com.Applovin.Impl.Sdk.Array {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.applovin.impl.sdk.array']/class[@name='ArrayService']"
 	[global::Android.Runtime.Register ("com/applovin/impl/sdk/array/ArrayService", DoNotGenerateAcw=true)]
-	public partial class ArrayService : global::Com.Applovin.Array.Apphub.Aidl.AppHubDirectDownloadServiceCallbackStub {
+	public unsafe partial class ArrayService : global::Com.Applovin.Array.Apphub.Aidl.AppHubDirectDownloadServiceCallbackStub {
 		/// <summary>
 		/// Every member below looks up its Java method through this shared table, which is keyed by
 		/// the Java class name. That name must match the Java class exactly, or each lookup fails
