@@ -231,7 +231,7 @@ namespace CellularFinder.ViewModels
 		/// </summary>
 		private void OnChangedDataSource(object obj)
 		{
-			Locations.Clear();
+			Locations?.Clear();
 			WeatherMap.Pins.Clear();
 			GlobalStatic.ClearCellTowersCache();
 			RefreshMapForPosition(this.WeatherMap.CameraPosition);

@@ -3,6 +3,7 @@ using CellularFinder.Models.AppHud;
 using CellularFinder.Resources.Localization;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
@@ -36,14 +37,13 @@ namespace CellularFinder.ViewModels
         }
 
 		/// <summary>
-		/// These price getters assume the product list holds at least three entries in week, month,
-		/// year order.
+		/// The product list is in week, month, year order; until it has loaded the prices are empty.
 		/// </summary>
-		public string PriceWeek => Products?[0].LocalizedPrice;
+		public string PriceWeek => Products?.ElementAtOrDefault(0)?.LocalizedPrice;
 
-		public string PriceMonth => Products?[1].LocalizedPrice;
+		public string PriceMonth => Products?.ElementAtOrDefault(1)?.LocalizedPrice;
 
-		public string PriceYear => Products?[2].LocalizedPrice;
+		public string PriceYear => Products?.ElementAtOrDefault(2)?.LocalizedPrice;
 
 		/// <summary>
 		/// Returns 3 for the selected plan and 1 for the others. The view binds these numbers.
@@ -152,7 +152,7 @@ namespace CellularFinder.ViewModels
 		public Command BuySubscriptionCommand { get; }
 
 		public Command RestorePurchase { get; }
-		public string PriceYearPerMonth => Products == null ? "..." : Products[2].Localized1MonthPeriodPrice;
+		public string PriceYearPerMonth => Products?.ElementAtOrDefault(2)?.Localized1MonthPeriodPrice ?? "...";
 
         public Action ClosePage { get; set; }
         public RemoveAdsViewModel()

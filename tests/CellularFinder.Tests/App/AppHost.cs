@@ -24,7 +24,7 @@ namespace CellularFinder.Tests.App
         static readonly Lazy<string> server = new Lazy<string>(() =>
         {
             var app = ServerHost.Create(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
-            app.StartAsync().GetAwaiter().GetResult();
+            Task.Run(() => app.StartAsync()).GetAwaiter().GetResult();
             return app.Urls.First() + "/";
         });
 

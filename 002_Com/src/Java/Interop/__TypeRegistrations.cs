@@ -197,10 +197,10 @@ namespace Java.Interop {
 					"com/sydanor/internal/zh:Com.Sydanor.Internal.AdThreadFactory",
 					"com/sydanor/internal/zi:Com.Sydanor.Internal.ActivityRunnable",
 					"com/sydanor/internal/zj:Com.Sydanor.Internal.InternalMediationAdapter",
-					"com/sydanor/internal/zk:Com.Sydanor.Internal.Zk",
-					"com/sydanor/internal/zl:Com.Sydanor.Internal.Zl",
-					"com/sydanor/internal/zm:Com.Sydanor.Internal.Zm",
-					"com/sydanor/internal/zn:Com.Sydanor.Internal.Zn",
+					"com/sydanor/internal/zk:Com.Sydanor.Internal.InternalMediationManager",
+					"com/sydanor/internal/zl:Com.Sydanor.Internal.DelayedTaskHandler",
+					"com/sydanor/internal/zm:Com.Sydanor.Internal.RemoteRequestTask",
+					"com/sydanor/internal/zn:Com.Sydanor.Internal.WeakReferenceProperty",
 				};
 			}
 

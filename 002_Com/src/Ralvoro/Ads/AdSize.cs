@@ -119,7 +119,7 @@ namespace Com.Ralvoro.Ads {
 		}
 
 		[Register ("getAdaptiveBanner", "(Landroid/content/Context;I)Lcom/ralvoro/ads/AdSize;", "")]
-		public static unsafe AdSize GetAdaptiveBanner (Android.Content.Context context, int maxWidthDP)
+		public static unsafe AdSize GetAdaptiveBanner (global::Android.Content.Context context, int maxWidthDP)
 		{
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [2];
@@ -142,7 +142,7 @@ namespace Com.Ralvoro.Ads {
 		/// </summary>
 		[Obsolete ("deprecated")]
 		[Register ("getAdaptiveBannerInContainer", "(Landroid/view/View;)Lcom/ralvoro/ads/AdSize;", "")]
-		public static unsafe AdSize GetAdaptiveBannerInContainer (Android.Views.View container)
+		public static unsafe AdSize GetAdaptiveBannerInContainer (global::Android.Views.View container)
 		{
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [1];
@@ -155,7 +155,7 @@ namespace Com.Ralvoro.Ads {
 		}
 
 		[Register ("getAdaptiveBannerInScreen", "(Landroid/content/Context;)Lcom/ralvoro/ads/AdSize;", "")]
-		public static unsafe AdSize GetAdaptiveBannerInScreen (Android.Content.Context context)
+		public static unsafe AdSize GetAdaptiveBannerInScreen (global::Android.Content.Context context)
 		{
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [1];
@@ -180,7 +180,7 @@ namespace Com.Ralvoro.Ads {
 		}
 
 		[Register ("getSmartBanner", "(Landroid/content/Context;)Lcom/ralvoro/ads/AdSize;", "")]
-		public static unsafe AdSize GetSmartBanner (Android.Content.Context context)
+		public static unsafe AdSize GetSmartBanner (global::Android.Content.Context context)
 		{
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [1];
@@ -193,7 +193,7 @@ namespace Com.Ralvoro.Ads {
 		}
 
 		[Register ("heightPixels", "(Landroid/content/Context;)I", "")]
-		public unsafe int HeightPixels (Android.Content.Context context)
+		public unsafe int HeightPixels (global::Android.Content.Context context)
 		{
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [1];
@@ -205,7 +205,7 @@ namespace Com.Ralvoro.Ads {
 		}
 
 		[Register ("toPixels", "(Landroid/content/Context;)Landroid/graphics/Point;", "")]
-		public unsafe Android.Graphics.Point ToPixels (Android.Content.Context context)
+		public unsafe global::Android.Graphics.Point ToPixels (global::Android.Content.Context context)
 		{
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [1];
@@ -213,14 +213,14 @@ namespace Com.Ralvoro.Ads {
 				var reference = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toPixels.(Landroid/content/Context;)Landroid/graphics/Point;", this, args);
 				// The Point comes back as a new local reference that the wrapper takes over, just
 				// as with the AdSize results.
-				return Java.Lang.Object.GetObject<Android.Graphics.Point> (reference.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.Graphics.Point> (reference.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (context);
 			}
 		}
 
 		[Register ("widthPixels", "(Landroid/content/Context;)I", "")]
-		public unsafe int WidthPixels (Android.Content.Context context)
+		public unsafe int WidthPixels (global::Android.Content.Context context)
 		{
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [1];
@@ -293,7 +293,7 @@ namespace Com.Ralvoro.Ads {
 			}
 
 			[Register ("getAdaptiveBanner", "(Landroid/content/Context;I)Lcom/ralvoro/ads/AdSize;", "")]
-			public unsafe AdSize GetAdaptiveBanner (Android.Content.Context context, int maxWidthDP)
+			public unsafe AdSize GetAdaptiveBanner (global::Android.Content.Context context, int maxWidthDP)
 			{
 				try {
 					JniArgumentValue* args = stackalloc JniArgumentValue [2];
@@ -310,7 +310,7 @@ namespace Com.Ralvoro.Ads {
 
 			[Obsolete ("deprecated")]
 			[Register ("getAdaptiveBannerInContainer", "(Landroid/view/View;)Lcom/ralvoro/ads/AdSize;", "")]
-			public unsafe AdSize GetAdaptiveBannerInContainer (Android.Views.View container)
+			public unsafe AdSize GetAdaptiveBannerInContainer (global::Android.Views.View container)
 			{
 				try {
 					JniArgumentValue* args = stackalloc JniArgumentValue [1];
@@ -323,7 +323,7 @@ namespace Com.Ralvoro.Ads {
 			}
 
 			[Register ("getAdaptiveBannerInScreen", "(Landroid/content/Context;)Lcom/ralvoro/ads/AdSize;", "")]
-			public unsafe AdSize GetAdaptiveBannerInScreen (Android.Content.Context context)
+			public unsafe AdSize GetAdaptiveBannerInScreen (global::Android.Content.Context context)
 			{
 				try {
 					JniArgumentValue* args = stackalloc JniArgumentValue [1];
@@ -346,7 +346,7 @@ namespace Com.Ralvoro.Ads {
 			}
 
 			[Register ("getSmartBanner", "(Landroid/content/Context;)Lcom/ralvoro/ads/AdSize;", "")]
-			public unsafe AdSize GetSmartBanner (Android.Content.Context context)
+			public unsafe AdSize GetSmartBanner (global::Android.Content.Context context)
 			{
 				try {
 					JniArgumentValue* args = stackalloc JniArgumentValue [1];

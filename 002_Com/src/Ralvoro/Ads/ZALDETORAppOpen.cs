@@ -235,7 +235,7 @@ namespace Com.Ralvoro.Ads
         static void n_Show_Landroid_app_Activity_(IntPtr jnienv, IntPtr native__this, IntPtr native_activity)
         {
             var __this = Java.Lang.Object.GetObject<Com.Ralvoro.Ads.ZALDETORAppOpen> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var activity = Java.Lang.Object.GetObject<Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
+            var activity = Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
             // The null-forgiving operator only silences a compiler warning. A null activity from
             // Java is still passed to Show.
             __this.Show (activity!);

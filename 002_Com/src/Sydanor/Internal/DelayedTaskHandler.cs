@@ -96,12 +96,12 @@ namespace Com.Sydanor.Internal {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sydanor.internal']/class[@name='zl']/method[@name='zc' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.Runnable']]"
-		[global::Android.Runtime.Register ("zc", "(ILjava/lang/Runnable;)Lcom/sydanor/sdk/base/ZALDETORJob;", "")]
+		[global::Android.Runtime.Register ("zc", "(ILjava/lang/Runnable;)Lcom/sydanor/sdk/base/ZenreLio;", "")]
 		public unsafe global::Com.Sydanor.Sdk.Base.ICASJob? ScheduleJob (int p0, global::Java.Lang.IRunnable? p1)
 		{
 			// Same arguments as Schedule, but returns a job object. A null Java result comes back
 			// as null.
-			const string __id = "zc.(ILjava/lang/Runnable;)Lcom/sydanor/sdk/base/ZALDETORJob;";
+			const string __id = "zc.(ILjava/lang/Runnable;)Lcom/sydanor/sdk/base/ZenreLio;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0);

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Sydanor.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sydanor.internal']/class[@name='zk']"
 	[global::Android.Runtime.Register ("com/sydanor/internal/zk", DoNotGenerateAcw=true)]
-	public sealed partial class InternalMediationManager : global::Java.Lang.Object, global::Com.Ralvoro.Ads.IMediationManager {
+	public sealed unsafe partial class InternalMediationManager : global::Java.Lang.Object, global::Com.Ralvoro.Ads.IMediationManager {
 		/// <summary>
 		/// All JNI calls in this class are resolved through this table by "name.signature" strings,
 		/// so the class name here must match the one in the Register attribute above.

@@ -74,7 +74,7 @@ namespace Com.Sydanor.Mediation {
 		{
 			// A handle already present means the Java object was created before this managed peer,
 			// so allocating a second Java instance here would orphan it.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			global::Java.Interop.JniObjectReference o;
@@ -95,7 +95,7 @@ namespace Com.Sydanor.Mediation {
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe MediationSettings (string? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p0 = JNIEnv.NewString (p0);

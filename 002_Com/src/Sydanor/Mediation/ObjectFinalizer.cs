@@ -3,6 +3,7 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Sydanor.Mediation {
+#if false // IMediationPrivacy is built from MediationPrivacy.cs
     /// <summary>
     ///  Describes Privacy Restrictions.
     /// </summary>
@@ -29,6 +30,7 @@ namespace Com.Sydanor.Mediation {
         [Register("isOutSaleCCPA", "(Ljava/lang/String;)Ljava/lang/Boolean;", "GetIsOutSaleCCPA_Ljava_lang_String_Handler:Com.Sydanor.Mediation.IMediationPrivacyInvoker, ZALDETOR_Android2")]
         global::Java.Lang.Boolean IsOutSaleCCPA(string net);
     }
+#endif
 
     /// <summary>
     /// No Java callable wrapper is generated, because this class only wraps Java objects that

@@ -23,6 +23,7 @@ namespace CellularFinder.Droid
             DependencyService.Register<IAnalytics, LogAnalytics>();
             DependencyService.Register<IFirebaseAnalyticsService, LogAnalytics>();
             DependencyService.Register<INetworkInfo, NetworkInfoService>();
+            DependencyService.RegisterSingleton<Xamarin.ZALDETOR.Core.IZaldetorAds>(new Xamarin.ZALDETOR.Android.ZaldetorAds(this));
 
             LoadApplication(new App());
         }

@@ -14,7 +14,7 @@ namespace Com.Sydanor.Internal.Integration
     /// Binds to the Java adapter zk, whose constructor takes its rows as a java.util.ArrayList.
     /// </summary>
     [Register("com/sydanor/internal/integration/zk", DoNotGenerateAcw = true)]
-    public sealed class IntegrationAdapter : RecyclerView.Adapter
+    public sealed unsafe class IntegrationAdapter : RecyclerView.Adapter
     {
         private static readonly JniPeerMembers _members = new XAPeerMembers("com/sydanor/internal/integration/zk", typeof(IntegrationAdapter));
 

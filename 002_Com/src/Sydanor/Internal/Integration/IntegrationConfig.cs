@@ -11,7 +11,7 @@ namespace Com.Sydanor.Internal.Integration
     /// given to the constructors.
     /// </summary>
     [Register("com/sydanor/internal/integration/zg", DoNotGenerateAcw = true)]
-    public sealed class IntegrationConfig : Java.Lang.Object
+    public sealed unsafe class IntegrationConfig : Java.Lang.Object
     {
         private static readonly JniPeerMembers _members = new XAPeerMembers("com/sydanor/internal/integration/zg", typeof(IntegrationConfig));
 

@@ -4,7 +4,6 @@ using Com.Sydanor.Internal;
 using Com.Sydanor.Internal.Bidding;
 using Com.Sydanor.Internal.Content;
 using Com.Sydanor.Internal.Impl;
-using Com.Sydanor.Internal.Int;
 using Com.Sydanor.Mediation;
 using Java.Interop;
 

@@ -1,4 +1,6 @@
+using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Sydanor.Internal.Services;
 
@@ -45,7 +47,7 @@ public sealed partial class ActivityAdHandler : global::Java.Lang.Object
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue (p1);
+			__args [1] = new JniArgumentValue (((global::Java.Lang.Object?) p1)?.Handle ?? IntPtr.Zero);
 			// The same argument block goes to both StartCreateInstance and FinishCreateInstance,
 			// so both steps see identical values.
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/sydanor/internal/impl/zh;Lcom/ralvoro/ads/AdCallback;)V", GetType (), __args);

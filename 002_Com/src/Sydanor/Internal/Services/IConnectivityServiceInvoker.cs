@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 
 namespace Com.Sydanor.Internal.Services;

@@ -1,4 +1,6 @@
+using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Sydanor.Internal.Services;
 
