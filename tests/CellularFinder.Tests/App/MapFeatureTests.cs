@@ -26,17 +26,11 @@ namespace CellularFinder.Tests.App
         const string Filter = "\uF0B0", MapType = "\uF5FD", Legend = "\uF129", Search = "\uF002", MyLocation = "\uF124";
 
         static MapPage Page => AppHost.Tab<MapPage>();
-
         static MapViewModel Vm => (MapViewModel)Page.BindingContext;
-
         static Map WeatherMap => AppHost.Find<Map>(Page);
-
-        static SheetBehavior Sheet => AppHost.Find<ModalityLayout>(Page).Behaviors.OfType<SheetBehavior>().Single();
-
-        static Button Button(string text) => AppHost.Find<Button>(Page, button => button.Text == text);
-
         static Page Modal => AppHost.MainPage.Navigation.ModalStack.LastOrDefault();
-
+        static Button Button(string text, Page page = null) => AppHost.Find<Button>(page ?? Page, button => button.Text == text);
+        static double Rotation(string image) => AppHost.Find<Image>(Page, view => ((FileImageSource)view.Source).File == image).Rotation;
         static bool Shown(Element view) => view is not VisualElement element || element.IsVisible && Shown(element.Parent);
 
         /// <summary>
@@ -73,8 +67,7 @@ namespace CellularFinder.Tests.App
             await Start("52.52,13.405");
 
             var here = new Position(52.52, 13.405);
-            Assert.Equal(here, GlobalStatic.CurrentPosition);
-            Assert.Equal(here, WeatherMap.CameraPosition.Target);
+            Assert.Equal((here, here), (GlobalStatic.CurrentPosition, WeatherMap.CameraPosition.Target));
             Assert.InRange(WeatherMap.CameraPosition.Zoom, 15, 16);
             Assert.True(WeatherMap.MyLocationEnabled && Shown(Button(MyLocation)));
         }
@@ -100,8 +93,7 @@ namespace CellularFinder.Tests.App
             {
                 AppHost.StartOnMainPage();
 
-                Assert.Equal(new Position(0, 0), GlobalStatic.CurrentPosition);
-                Assert.Equal(new Position(0, 0), WeatherMap.CameraPosition.Target);
+                Assert.Equal((default(Position), default(Position)), (GlobalStatic.CurrentPosition, WeatherMap.CameraPosition.Target));
                 Assert.False(WeatherMap.MyLocationEnabled || Shown(Button(MyLocation)));
                 WeatherMap.MoveToRegion(MapSpan.FromCenterAndRadius(new Position(55.7558, 37.6173), Distance.FromMeters(2000)));
                 await Settled();
@@ -120,14 +112,14 @@ namespace CellularFinder.Tests.App
             try
             {
                 await Start("55.756,37.618168");
-                Assert.Equal(270, Vm.NorthDirection);
+                Assert.Equal(270, Rotation("Compass"));
 
                 WeatherMap.SendPinClicked(WeatherMap.Pins.First(pin => ((CellTower)pin.BindingContext).CID == 95707137));
                 // The phone's next reading: the stand-in's compass reads its heading when started.
                 Compass.Stop();
                 Vm.ToggleCompass();
 
-                Assert.Equal(-90, AppHost.Find<Image>(Page, image => ((FileImageSource)image.Source).File == "ArrowUp").Rotation, 6);
+                Assert.Equal(-90, Rotation("ArrowUp"), 6);
             }
             finally
             {
@@ -143,9 +135,8 @@ namespace CellularFinder.Tests.App
 
             Button(Legend).SendClicked();
 
-            Assert.True(Sheet.IsOpen);
-            Assert.Equal(0.6, Sheet.Position);
-            Assert.Equal(LocalizeResource.NetworkLegendTitle, Sheet.Title);
+            var sheet = AppHost.Find<ModalityLayout>(Page).Behaviors.OfType<SheetBehavior>().Single();
+            Assert.Equal((true, 0.6, LocalizeResource.NetworkLegendTitle), (sheet.IsOpen, sheet.Position, sheet.Title));
             Assert.True(Shown(AppHost.Find<Label>(Page, label => label.Text == LocalizeResource.LTETitle)));
             Assert.False(Shown(Button(LocalizeResource.ExternalMapButtonText)));
         }
@@ -234,11 +225,11 @@ namespace CellularFinder.Tests.App
 
             slider.Value = 300;
             picker.SelectedItem = beeline;
-            AppHost.Find<Button>(filter, button => button.Text == LocalizeResource.FilterReset).SendClicked();
+            Button(LocalizeResource.FilterReset, filter).SendClicked();
             Assert.Equal((0, 0d, (object)null), (PreferencesHelper.FilterSampleValue, slider.Value, picker.SelectedItem));
             slider.Value = 100;
             picker.SelectedItem = beeline;
-            AppHost.Find<Button>(filter, button => button.Text == LocalizeResource.CloseButton).SendClicked();
+            Button(LocalizeResource.CloseButton, filter).SendClicked();
 
             Assert.Null(Modal);
             Assert.Equal((100, "99"), (PreferencesHelper.FilterSampleValue, PreferencesHelper.FilterOperatorMNC));
