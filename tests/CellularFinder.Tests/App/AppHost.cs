@@ -143,6 +143,25 @@ namespace CellularFinder.Tests.App
         }
 
         /// <summary>
+        /// Waits until the map tab has pinned its towers and no load has been busy for a while, so
+        /// that no load of this start or of an earlier one is still on its way.
+        /// </summary>
+        public static async Task MapSettled()
+        {
+            var page = Tab<MapPage>();
+            var map = Find<Xamarin.Forms.GoogleMaps.Map>(page);
+            var vm = (MapViewModel)page.BindingContext;
+            int pins;
+            do
+            {
+                await WaitFor(() => map.Pins.Count > 0 && !vm.IsBusy);
+                pins = map.Pins.Count;
+                await Task.Delay(300);
+            }
+            while (vm.IsBusy || pins != map.Pins.Count);
+        }
+
+        /// <summary>
         /// Waits for the app's asynchronous work (server calls, delays) to show its result.
         /// </summary>
         public static async Task<T> WaitFor<T>(Func<T> probe, int seconds = 10)

@@ -27,9 +27,9 @@ namespace CellularFinder.Tests.App
         {
             var page = AppHost.Tab<MapPage>();
             var map = AppHost.Find<Map>(page);
-            await AppHost.WaitFor(() => GlobalStatic.CurrentPosition.Latitude != 0);
+            await AppHost.WaitFor(() => GlobalStatic.CurrentPosition.Latitude != 0 && !((BaseViewModel)page.BindingContext).IsBusy);
             map.MoveToRegion(MapSpan.FromCenterAndRadius(GlobalStatic.CurrentPosition, Distance.FromMeters(10000)));
-            await AppHost.WaitFor(() => map.Pins.Count > 0 && !((BaseViewModel)page.BindingContext).IsBusy);
+            await AppHost.MapSettled();
             return (page, map);
         }
 
@@ -130,14 +130,14 @@ namespace CellularFinder.Tests.App
 
                 Xamarin.Forms.Platform.Android.StandInDialogs.Answers.Enqueue(LocalizeResource.DataSourceRussian);
                 AppHost.TapText(settings, LocalizeResource.SettingsDataSourceChoose);
-                await AppHost.WaitFor(() => map.Pins.Count > 0 && map.Pins.All(pin => ((CellTower)pin.BindingContext).ID > 100000));
+                await AppHost.MapSettled();
                 Assert.Equal(DataSource.Russian, PreferencesHelper.CurrentDataSource);
                 Assert.All(map.Pins, pin => Assert.True(((CellTower)pin.BindingContext).ID > 100000));
                 Assert.Contains(LocalizeResource.DataSourceRussian, AppHost.Tree(settings).OfType<Label>().Select(label => label.Text));
 
                 Xamarin.Forms.Platform.Android.StandInDialogs.Answers.Enqueue(LocalizeResource.DataSourceWorld);
                 AppHost.TapText(settings, LocalizeResource.SettingsDataSourceChoose);
-                await AppHost.WaitFor(() => map.Pins.Count > 0 && map.Pins.All(pin => ((CellTower)pin.BindingContext).ID < 100000));
+                await AppHost.MapSettled();
                 Assert.All(map.Pins, pin => Assert.True(((CellTower)pin.BindingContext).ID < 100000));
             }
             finally

@@ -34,14 +34,10 @@ namespace CellularFinder.Tests.App
         static bool Shown(Element view) => view is not VisualElement element || element.IsVisible && Shown(element.Parent);
 
         /// <summary>
-        /// Waits until the towers of the last camera move or filter are pinned, and a little longer: view models of
-        /// earlier starts still answer the app's messages, and their loads must not spill into the next test.
+        /// View models of earlier starts still answer the app's messages, and their loads must not spill into the next
+        /// test.
         /// </summary>
-        static async Task Settled()
-        {
-            await AppHost.WaitFor(() => WeatherMap.Pins.Count > 0 && !Vm.IsBusy);
-            await Task.Delay(200);
-        }
+        static Task Settled() => AppHost.MapSettled();
 
         static async Task Start(string location = "55.7558,37.6173")
         {
@@ -97,6 +93,7 @@ namespace CellularFinder.Tests.App
                 Assert.False(WeatherMap.MyLocationEnabled || Shown(Button(MyLocation)));
                 WeatherMap.MoveToRegion(MapSpan.FromCenterAndRadius(new Position(55.7558, 37.6173), Distance.FromMeters(2000)));
                 await Settled();
+                Assert.NotEmpty(WeatherMap.Pins);
             }
             finally
             {
