@@ -20,9 +20,7 @@ namespace CellularFinder.Helpers
 		{
 			if (!Preferences.ContainsKey(nameof(FilterNetworkSettings)))
 			{
-				FilterNetworkSettings = GlobalStatic.NetworkTypeItems[0];
-				FilterSampleValue = 0;
-				FilterOperatorMNC = string.Empty;
+				ResetFilters();
 				CurrentDataSource = DataSource.Worldwide;
 			}
 		}

@@ -72,11 +72,19 @@ namespace CellularFinder.Tests.App
         public static async Task BuyPremium()
         {
             Plugin.InAppBilling.InAppBillingImplementation.CompletePurchases = true;
-            TapText(Tab<SettingsPage>(), LocalizeResource.RemoveAds);
-            var paywall = (RemoveAdsPage)MainPage.Navigation.ModalStack.Last();
+            var paywall = OpenPaywall();
             await WaitFor(() => ((RemoveAdsViewModel)paywall.BindingContext).Products.Count > 2);
             Tap(Tree(paywall).OfType<View>().First(view => view.GestureRecognizers.OfType<TapGestureRecognizer>().Any(tap => "1".Equals(tap.CommandParameter))));
             Assert.True(await WaitFor(() => Common.PurchaseManagerAndroid.PurchaseExist));
+        }
+
+        /// <summary>
+        /// The user taps Settings' "remove ads" row, which opens the paywall.
+        /// </summary>
+        public static RemoveAdsPage OpenPaywall()
+        {
+            TapText(Tab<SettingsPage>(), LocalizeResource.RemoveAds);
+            return Assert.IsType<RemoveAdsPage>(TopPage);
         }
 
         public static Page MainPage => Application.Current.MainPage;
@@ -93,6 +101,16 @@ namespace CellularFinder.Tests.App
                     page = tabs.CurrentPage;
                 return page is NavigationPage navigation ? navigation.CurrentPage : page;
             }
+        }
+
+        /// <summary>
+        /// The user switches to the tab of the given page.
+        /// </summary>
+        public static T OpenTab<T>() where T : Page
+        {
+            var tabs = (TabbedPage)MainPage;
+            tabs.CurrentPage = tabs.Children.Single(tab => ((NavigationPage)tab).RootPage is T);
+            return Tab<T>();
         }
 
         public static T Tab<T>() where T : Page

@@ -21,9 +21,9 @@ namespace CellularFinder.Tests.App
         const string Moscow = "55.7558,37.6173", Berlin = "52.5200,13.4050";
 
         /// <summary>
-        /// The map tab after the user zoomed out to 10 km around the start, with its pins loaded.
+        /// The map tab after the user zoomed out to 10 km around the device, with its pins loaded.
         /// </summary>
-        static async Task<(MapPage page, Map map)> ZoomedOutMap(string location)
+        static async Task<(MapPage page, Map map)> ZoomedOutMap()
         {
             var page = AppHost.Tab<MapPage>();
             var map = AppHost.Find<Map>(page);
@@ -37,7 +37,7 @@ namespace CellularFinder.Tests.App
         public async Task CameraMoveLoadsTheVisibleTowersWithBrandIconsAndTheFreeLimit()
         {
             AppHost.StartOnMainPage(Moscow);
-            var (_, map) = await ZoomedOutMap(Moscow);
+            var (_, map) = await ZoomedOutMap();
 
             var brandIcons = new Dictionary<string, string> { ["1"] = "PinRusMts.png", ["2"] = "PinRusMegafon.png", ["20"] = "PinRusTele2.png", ["99"] = "PinRusBeeline.png" };
             Assert.InRange(map.Pins.Count, 1, 30);
@@ -54,7 +54,7 @@ namespace CellularFinder.Tests.App
             PreferencesHelper.FilterNetworkSettings = "LTE";
             PreferencesHelper.FilterSampleValue = 100;
             AppHost.Start();
-            var (_, map) = await ZoomedOutMap(Berlin);
+            var (_, map) = await ZoomedOutMap();
 
             var radioIcons = new Dictionary<string, string> { ["NR"] = "Pin5G.png", ["LTE"] = "Pin4G.png", ["UMTS"] = "Pin3G.png", ["CDMA"] = "Pin3G.png", ["GSM"] = "Pin2G.png" };
             Assert.All(map.Pins, pin =>
@@ -70,7 +70,7 @@ namespace CellularFinder.Tests.App
         public async Task TappedPinOpensTheTowerSheetWhoseDataIsSharedAndCopied()
         {
             AppHost.StartOnMainPage(Moscow);
-            var (page, map) = await ZoomedOutMap(Moscow);
+            var (page, map) = await ZoomedOutMap();
             var pin = map.Pins.First();
             var tower = (CellTower)pin.BindingContext;
 
@@ -100,14 +100,14 @@ namespace CellularFinder.Tests.App
         public async Task TowersTabListsTheNearestCachedTowersAndTappingOneShowsItOnTheMap()
         {
             AppHost.StartOnMainPage(Moscow);
-            var (mapPage, map) = await ZoomedOutMap(Moscow);
+            var (mapPage, map) = await ZoomedOutMap();
             var list = AppHost.Tab<TowerListPage>();
             var towers = ((TowerListViewModel)list.BindingContext).Towers;
 
             Assert.Equal(GlobalStatic.CellTowersCache.Count, towers.Count);
             Assert.Equal(towers.OrderBy(tower => tower.Distance), towers);
 
-            ((TabbedPage)AppHost.MainPage).CurrentPage = ((TabbedPage)AppHost.MainPage).Children[1];
+            AppHost.OpenTab<TowerListPage>();
             AppHost.Find<CollectionView>(list).SelectedItem = towers[2];
 
             Assert.IsType<MapPage>(((NavigationPage)((TabbedPage)AppHost.MainPage).CurrentPage).RootPage);
@@ -124,7 +124,7 @@ namespace CellularFinder.Tests.App
             try
             {
                 AppHost.StartOnMainPage(Moscow);
-                var (_, map) = await ZoomedOutMap(Moscow);
+                var (_, map) = await ZoomedOutMap();
                 var settings = AppHost.Tab<SettingsPage>();
                 Assert.True(AppHost.Find<Frame>(settings, frame => frame.StyleId == "MapSettings").IsVisible);
 

@@ -33,16 +33,10 @@ namespace CellularFinder.Tests.App
         static double Rotation(string image) => AppHost.Find<Image>(Page, view => ((FileImageSource)view.Source).File == image).Rotation;
         static bool Shown(Element view) => view is not VisualElement element || element.IsVisible && Shown(element.Parent);
 
-        /// <summary>
-        /// View models of earlier starts still answer the app's messages, and their loads must not spill into the next
-        /// test.
-        /// </summary>
-        static Task Settled() => AppHost.MapSettled();
-
         static async Task Start(string location = "55.7558,37.6173")
         {
             AppHost.StartOnMainPage(location);
-            await Settled();
+            await AppHost.MapSettled();
         }
 
         [Fact]
@@ -54,7 +48,7 @@ namespace CellularFinder.Tests.App
 
             Assert.InRange(WeatherMap.CameraPosition.Zoom, 2, 3);
             Assert.Equal(new Position(55.75, 37.62), WeatherMap.CameraPosition.Target);
-            await Settled();
+            await AppHost.MapSettled();
         }
 
         [Fact]
@@ -73,12 +67,12 @@ namespace CellularFinder.Tests.App
         {
             await Start();
             WeatherMap.MoveToRegion(MapSpan.FromCenterAndRadius(new Position(52.52, 13.405), Distance.FromMeters(2000)));
-            await Settled();
+            await AppHost.MapSettled();
 
             Button(MyLocation).SendClicked();
 
             Assert.Equal(new Position(55.7558, 37.6173), WeatherMap.CameraPosition.Target);
-            await Settled();
+            await AppHost.MapSettled();
         }
 
         [Fact]
@@ -92,7 +86,7 @@ namespace CellularFinder.Tests.App
                 Assert.Equal((default(Position), default(Position)), (GlobalStatic.CurrentPosition, WeatherMap.CameraPosition.Target));
                 Assert.False(WeatherMap.MyLocationEnabled || Shown(Button(MyLocation)));
                 WeatherMap.MoveToRegion(MapSpan.FromCenterAndRadius(new Position(55.7558, 37.6173), Distance.FromMeters(2000)));
-                await Settled();
+                await AppHost.MapSettled();
                 Assert.NotEmpty(WeatherMap.Pins);
             }
             finally
@@ -192,7 +186,7 @@ namespace CellularFinder.Tests.App
             var tower = (CellTower)pin.BindingContext;
 
             AppHost.Find<SegmentedControl>(Page).SelectedSegment = 2;
-            await Settled();
+            await AppHost.MapSettled();
             Button(LocalizeResource.ExternalMapButtonText).SendClicked();
             Button(LocalizeResource.PanoView).SendClicked();
             Assert.Null(Modal);
@@ -202,7 +196,7 @@ namespace CellularFinder.Tests.App
             Button(Filter).SendClicked();
             Assert.IsType<PlaceMarkFilterPage>(await AppHost.WaitFor(() => Modal));
             await AppHost.MainPage.Navigation.PopModalAsync();
-            await Settled();
+            await AppHost.MapSettled();
 
             Assert.Equal("LTE", PreferencesHelper.FilterNetworkSettings);
             Assert.Contains(FormattableString.Invariant($"Map.OpenAsync {tower.CellTowerPosition.Latitude},{tower.CellTowerPosition.Longitude}"), StandIn.Requests);
@@ -230,7 +224,7 @@ namespace CellularFinder.Tests.App
 
             Assert.Null(Modal);
             Assert.Equal((100, "99"), (PreferencesHelper.FilterSampleValue, PreferencesHelper.FilterOperatorMNC));
-            await Settled();
+            await AppHost.MapSettled();
             var shown = WeatherMap.Pins.Where(item => item.IsVisible).Select(item => (CellTower)item.BindingContext).ToList();
             Assert.InRange(shown.Count, 1, WeatherMap.Pins.Count - 1);
             Assert.All(shown, tower => Assert.True(tower.MNC == "99" && tower.Samples >= 100));

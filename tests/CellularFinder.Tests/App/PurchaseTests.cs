@@ -22,12 +22,6 @@ namespace CellularFinder.Tests.App
             return string.Join("\n", AppHost.Tree(root).OfType<Label>().Select(label => label.FormattedText?.ToString() ?? label.Text));
         }
 
-        static RemoveAdsPage OpenPaywallFromSettings()
-        {
-            AppHost.TapText(AppHost.Tab<SettingsPage>(), LocalizeResource.RemoveAds);
-            return Assert.IsType<RemoveAdsPage>(AppHost.TopPage);
-        }
-
         [Fact]
         public async Task OnboardingPaywallListsPlansAndABoughtPlanClosesTheOnboarding()
         {
@@ -60,7 +54,7 @@ namespace CellularFinder.Tests.App
         {
             AppHost.StartOnMainPage();
             var banner = AppHost.Find<AdControlView>(AppHost.Tab<ToolsPage>());
-            var paywall = OpenPaywallFromSettings();
+            var paywall = AppHost.OpenPaywall();
             await AppHost.WaitFor(() => Text(paywall).Contains("$19.99"));
 
             AppHost.TapText(paywall, LocalizeResource.SubscribePageWeek);
@@ -81,7 +75,7 @@ namespace CellularFinder.Tests.App
         {
             AppHost.StartOnMainPage();
             var banner = AppHost.Find<AdControlView>(AppHost.Tab<ToolsPage>());
-            var restore = AppHost.Find<Button>(OpenPaywallFromSettings(), button => button.Text == "Restore purchases");
+            var restore = AppHost.Find<Button>(AppHost.OpenPaywall(), button => button.Text == "Restore purchases");
 
             restore.SendClicked();
             Assert.False(PurchaseManagerAndroid.PurchaseExist);

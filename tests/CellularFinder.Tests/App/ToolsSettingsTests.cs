@@ -16,21 +16,11 @@ namespace CellularFinder.Tests.App
 {
     public class ToolsSettingsTests
     {
-        /// <summary>
-        /// The user switches to the tab of the given page.
-        /// </summary>
-        static T OpenTab<T>() where T : Page
-        {
-            var tabs = (TabbedPage)AppHost.MainPage;
-            tabs.CurrentPage = tabs.Children.Single(tab => ((NavigationPage)tab).RootPage is T);
-            return AppHost.Tab<T>();
-        }
-
         [Fact]
         public async Task SpeedTestTileShowsThePingAndSpeedsMeasuredAgainstTheServer()
         {
             AppHost.StartOnMainPage();
-            AppHost.TapText(OpenTab<ToolsPage>(), LocalizeResource.SpeedTest);
+            AppHost.TapText(AppHost.OpenTab<ToolsPage>(), LocalizeResource.SpeedTest);
 
             var page = Assert.IsType<SpeedTestPage>(await AppHost.WaitFor(() => AppHost.TopPage as SpeedTestPage));
             var vm = (SpeedTestViewModel)page.BindingContext;
@@ -51,7 +41,7 @@ namespace CellularFinder.Tests.App
             {
                 AppHost.StartOnMainPage();
                 await AppHost.WaitFor(() => GlobalStatic.CellTowersCache.Any(tower => tower.MCC == "250"));
-                AppHost.TapText(OpenTab<ToolsPage>(), LocalizeResource.CellNetworkInfo);
+                AppHost.TapText(AppHost.OpenTab<ToolsPage>(), LocalizeResource.CellNetworkInfo);
 
                 var page = Assert.IsType<NetworkInfoPage>(await AppHost.WaitFor(() => AppHost.TopPage as NetworkInfoPage));
                 var vm = (NetworkInfoViewModel)page.BindingContext;
@@ -73,7 +63,7 @@ namespace CellularFinder.Tests.App
             AppHost.StartOnMainPage();
             StandIn.Requests.Clear();
 
-            AppHost.TapText(OpenTab<ToolsPage>(), LocalizeResource.FAQButton);
+            AppHost.TapText(AppHost.OpenTab<ToolsPage>(), LocalizeResource.FAQButton);
 
             Assert.Equal(new[] { "Browser.OpenAsync " + LocalizeResource.FAQLink }, StandIn.Requests);
         }
@@ -84,7 +74,7 @@ namespace CellularFinder.Tests.App
             AppHost.StartOnMainPage();
             StandIn.Requests.Clear();
             StoreReviewImplementation.Requests.Clear();
-            var settings = OpenTab<SettingsPage>();
+            var settings = AppHost.OpenTab<SettingsPage>();
             StandInDialogs.Answers.Enqueue(LocalizeResource.PrivacyPolicy);
             StandInDialogs.Answers.Enqueue(LocalizeResource.TermsOfuse);
 
