@@ -19,7 +19,7 @@ namespace CellularFinder.ViewModels
 		private string _placeSearchEntryText;
 		private ObservableCollection<PlaceInfo> _predictedPlaceCollection;
 		private bool _searchInProcess;
-		private bool _needCancelPrevRequest;
+		private int _requestCount;
 		private PlaceSearchInitiator _initiator;
 
 		#region Properties
@@ -80,7 +80,7 @@ namespace CellularFinder.ViewModels
 		}
 
 		/// <summary>
-		/// Restores the favourites list and resets the debounce flags, so a pending delayed call
+		/// Restores the favourites list and resets the debounce state, so a pending delayed call
 		/// does not start a lookup.
 		/// </summary>
 		internal void ClearSearch()
@@ -89,12 +89,12 @@ namespace CellularFinder.ViewModels
 			this.PredictedPlaceCollection = new ObservableCollection<PlaceInfo>(PreferencesHelper.FavouritePlaces);
 			IsBusy = false;
 			_searchInProcess = false;
-			_needCancelPrevRequest = false;
+			_requestCount++;
 		}
 
 		/// <summary>
-		/// Debounce step. Each call sets the cancel flag, waits 1.2 s, and then runs the lookup
-		/// only if no later call has cleared the flag in the meantime.
+		/// Debounce step. Each call takes the next request number, waits 1.2 s, and then runs the
+		/// lookup only if no later call has come in meanwhile; otherwise it is dropped.
 		/// </summary>
 		private async Task GetPlacePredictions()
 		{
@@ -103,25 +103,20 @@ namespace CellularFinder.ViewModels
 				_searchInProcess = true;
 			}
 
-			if (_searchInProcess)
-			{
-				_needCancelPrevRequest = true;
-			}
+			int request = ++_requestCount;
 
 			await Task.Delay(1200);
 
-			if (!_needCancelPrevRequest)
+			if (request == _requestCount)
 			{
 				IsBusy = true;
 				List<PlaceInfo> result = await GeocoderService.GetLocations(PlaceSearchEntryText);
 				PredictedPlaceCollection = new ObservableCollection<PlaceInfo>(result);
 				_searchInProcess = false;
-				_needCancelPrevRequest = false;
 				IsBusy = false;
 			}
 			else
 			{
-				_needCancelPrevRequest = false;
 				System.Console.WriteLine("REQUEST CANCEL");
 			}
 		}

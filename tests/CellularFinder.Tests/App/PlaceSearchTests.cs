@@ -46,6 +46,22 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
+        public async Task ThreeCharactersOrAQuickQueryAreLookedUpOnceWithTheFinalText()
+        {
+            var (_, vm, entry) = await OpenSearch();
+            var lists = 0;
+            vm.PropertyChanged += (sender, args) => lists += args.PropertyName == nameof(vm.PredictedPlaceCollection) ? 1 : 0;
+
+            Type(entry, "Ham");
+            Assert.Equal("Hamburg, Germany", (await AppHost.WaitFor(() => vm.PredictedPlaceCollection.FirstOrDefault()))?.Address);
+            Type(entry, "Central Park");
+            await AppHost.WaitFor(() => lists == 2);
+            await Task.Delay(1500);
+            Assert.Equal(2, lists);
+            Assert.Equal("Central Park, Manhattan, New York, United States", vm.PredictedPlaceCollection.Single().Address);
+        }
+
+        [Fact]
         public async Task ShortQueryLooksNothingUpAndFavouritesStayAcrossStarts()
         {
             var (page, vm, entry) = await OpenSearch();
