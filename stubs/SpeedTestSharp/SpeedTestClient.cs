@@ -1,11 +1,10 @@
 // Stand-in for the SpeedTestSharp package: measures for real with HttpClient against the server stand-in at the base
 // URL in CELLULARFINDER_API: latency = best of 3 `GET speedtest/latency`, download = `GET speedtest/download?bytes=N`,
-// upload = `POST speedtest/upload` (answer: bytes received), 4 MB split over the parallel tasks.
+// upload = `POST speedtest/upload` in pieces of 128 KB, each counted when the server answers with the bytes it received;
+// 4 MB split over the parallel tasks.
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
@@ -27,6 +26,7 @@ namespace SpeedTestSharp.Client
     {
         const int TestBytes = 4 * 1024 * 1024;
         const int Pings = 3;
+        const int UploadPiece = 128 * 1024;
         long transferred;
         Stopwatch clock;
 
@@ -101,10 +101,17 @@ namespace SpeedTestSharp.Client
 
         async Task<long> Upload(HttpClient http, int bytes)
         {
-            using (var response = await http.PostAsync("speedtest/upload", new UploadContent(bytes, Progress)))
+            long total = 0;
+            for (var left = bytes; left > 0; left -= UploadPiece)
             {
-                return long.Parse(await response.EnsureSuccessStatusCode().Content.ReadAsStringAsync());
+                using (var response = await http.PostAsync("speedtest/upload", new ByteArrayContent(new byte[Math.Min(left, UploadPiece)])))
+                {
+                    var received = int.Parse(await response.EnsureSuccessStatusCode().Content.ReadAsStringAsync());
+                    total += received;
+                    Progress(received);
+                }
             }
+            return total;
         }
 
         void Progress(int bytes)
@@ -116,35 +123,6 @@ namespace SpeedTestSharp.Client
         static double MegabitsPerSecond(long bytes, TimeSpan time)
         {
             return bytes * 8 / Math.Max(time.TotalSeconds, 1e-6) / 1e6;
-        }
-
-        class UploadContent : HttpContent
-        {
-            readonly int bytes;
-            readonly Action<int> progress;
-
-            public UploadContent(int bytes, Action<int> progress)
-            {
-                this.bytes = bytes;
-                this.progress = progress;
-            }
-
-            protected override async Task SerializeToStreamAsync(Stream stream, TransportContext context)
-            {
-                var buffer = new byte[81920];
-                for (var left = bytes; left > 0; left -= buffer.Length)
-                {
-                    var count = Math.Min(left, buffer.Length);
-                    await stream.WriteAsync(buffer, 0, count);
-                    progress(count);
-                }
-            }
-
-            protected override bool TryComputeLength(out long length)
-            {
-                length = bytes;
-                return true;
-            }
         }
     }
 }
