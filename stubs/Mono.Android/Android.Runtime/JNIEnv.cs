@@ -56,7 +56,7 @@ namespace Android.Runtime
 
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => CallVoidMethod(jobject, jmethod, null);
 
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JvmStandIn.Record(jmethod, (JniArgumentValue*)parms);
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => MediationManagerStandIn.Answer(jobject, JvmStandIn.Record(jmethod, (JniArgumentValue*)parms));
 
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => CallObjectMethod(jobject, jmethod, null);
 
@@ -66,8 +66,7 @@ namespace Android.Runtime
 
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
         {
-            JvmStandIn.Record(jmethod, (JniArgumentValue*)parms);
-            return false;
+            return MediationManagerStandIn.Answer(jobject, JvmStandIn.Record(jmethod, (JniArgumentValue*)parms));
         }
 
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod)

@@ -234,17 +234,16 @@ namespace Java.Interop
             }
         }
 
-        internal static unsafe (string JavaClass, string Member) Record(IntPtr methodId, JniArgumentValue* args)
+        internal static unsafe JniCall Record(IntPtr methodId, JniArgumentValue* args)
         {
             lock (gate)
             {
                 var (javaClass, member) = methods[methodId];
-                Record(javaClass, member, args);
-                return (javaClass, member);
+                return Record(javaClass, member, args);
             }
         }
 
-        internal static unsafe void Record(string javaClass, string member, JniArgumentValue* args)
+        internal static unsafe JniCall Record(string javaClass, string member, JniArgumentValue* args)
         {
             var descriptors = Parameters(member);
             var values = new object?[descriptors.Count];
@@ -264,7 +263,9 @@ namespace Java.Interop
                     _ => Describe(a.l),
                 };
             }
-            lock (gate) calls.Add(new JniCall(javaClass, member, values));
+            var call = new JniCall(javaClass, member, values);
+            lock (gate) calls.Add(call);
+            return call;
         }
 
         static object? Describe(IntPtr handle)

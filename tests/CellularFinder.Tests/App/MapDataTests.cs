@@ -89,11 +89,13 @@ namespace CellularFinder.Tests.App
             AppHost.Tap(AppHost.Find<Button>(page, button => button.Text == LocalizeResource.ShareButtonText));
             Java.Interop.JvmStandIn.Clear();
             AppHost.Tap(AppHost.Find<Button>(page, button => button.Text == LocalizeResource.CopyButtonText));
+            AppHost.Tap(AppHost.Find<Button>(page, button => button.Text == LocalizeResource.CopyButtonText));
 
             var text = $"MCC: {tower.MCC}";
             Assert.Contains(StandIn.Requests, request => request.StartsWith("Share.RequestAsync " + text) && request.Contains($"Network: {tower.OperatorName}"));
             Assert.Contains(StandIn.Requests, request => request.StartsWith("Clipboard.SetTextAsync " + text));
-            Assert.Contains(Java.Interop.JvmStandIn.Calls, call => call.Member == "isInterstitialReady.()Z");
+            Assert.Single(Java.Interop.JvmStandIn.Calls, call => call.Member == "loadInterstitial.()V");
+            Assert.Single(Java.Interop.JvmStandIn.Calls, call => call.Member.StartsWith("showInterstitial."));
         }
 
         [Fact]
