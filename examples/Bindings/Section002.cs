@@ -1,7 +1,10 @@
 using System;
+using System.Linq;
 using Android.App;
+using Android.Runtime;
 using Com.Ralvoro.Ads;
 using Com.Ralvoro.Ads.Android;
+using Java.Interop;
 
 // 002_Com (ObvoDor): the ad-mediation SDK: initialise, interstitial and rewarded ads, app-open ads, settings, privacy.
 public static class Section002
@@ -9,7 +12,11 @@ public static class Section002
     public static void Run()
     {
         var activity = new Activity();
-        var manager = ZALDETOR.BuildManager().WithZaldetorId("demo").WithAdTypes(AdType.Interstitial, AdType.Rewarded).Initialize(activity);
+        var manager = ZALDETOR.BuildManager().WithZaldetorId("demo").WithCompletionListener(new InitializationListener())
+            .WithAdTypes(AdType.Interstitial, AdType.Rewarded).Initialize(activity);
+        // Once the SDK is initialised, Java calls back the listener that the builder was given.
+        var listener = (IJavaObject)JvmStandIn.Calls.Last(c => c.Member.StartsWith("withCompletionListener.")).Args[0];
+        JvmStandIn.CallFromJava(listener, "onZALDETORInitialized", "(Lcom/ralvoro/ads/InitialConfiguration;)V", JvmStandIn.NewObject("com/ralvoro/ads/InitialConfiguration"));
         var callback = new Callback();
         if (!manager.IsInterstitialReady)
         {
@@ -28,6 +35,11 @@ public static class Section002
         settings.UserConsent = 1;
         settings.CcpaStatus = 2;
         Console.WriteLine($"  interstitial interval: {settings.InterstitialInterval}, SDK version: {ZALDETOR.SDKVersion}");
+    }
+
+    class InitializationListener : Java.Lang.Object, IInitializationListener
+    {
+        public void OnZALDETORInitialized(InitialConfiguration p0) => Console.WriteLine($"  completion listener heard onZALDETORInitialized({p0.GetType().Name})");
     }
 
     class Callback : Java.Lang.Object, IAdCallback

@@ -15,7 +15,8 @@ public static class Section010
         template.Init(context);
         new MilaLinBTContainer(context).Broadcast("onShow", null);
         new MilaLinContainerView(context).ShowEndcard(2);
-        var bridge = Java.Lang.Object.GetObject<IVideoCommunication>(JNIEnv.StartCreateInstance("java/lang/Object", "()V"), JniHandleOwnership.TransferLocalRef)!;
+        // The JS bridge as Java hands it over: an object of a Java class that implements IVideoCommunication.
+        var bridge = Java.Lang.Object.GetObject<IVideoCommunication>(JvmStandIn.NewObject("com/milalin/msdk/video/signal/communication/IVideoCommunication"), JniHandleOwnership.TransferLocalRef)!;
         JvmStandIn.CallFromJava(bridge, "click", "(Ljava/lang/Object;Ljava/lang/String;)V", null, "{}");
     }
 }

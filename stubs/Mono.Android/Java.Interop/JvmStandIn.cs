@@ -128,11 +128,17 @@ namespace Java.Interop
             };
         }
 
+        // The invoker that the type's Register attribute names, else the type's name with "Invoker".
         static Type InvokerOf(Type type)
         {
-            var name = (type.IsGenericType ? type.GetGenericTypeDefinition() : type).FullName!;
-            var tick = name.IndexOf('`');
-            name = (tick < 0 ? name : name.Substring(0, tick)) + "Invoker";
+            var definition = type.IsGenericType ? type.GetGenericTypeDefinition() : type;
+            var name = definition.GetCustomAttribute<RegisterAttribute>(false)?.Connector?.Replace('/', '+');
+            if (string.IsNullOrEmpty(name))
+            {
+                name = definition.FullName!;
+                var tick = name.IndexOf('`');
+                name = (tick < 0 ? name : name.Substring(0, tick)) + "Invoker";
+            }
             return type.Assembly.GetType(name) ?? throw new TypeLoadException(name);
         }
 
@@ -171,7 +177,7 @@ namespace Java.Interop
             }
         }
 
-        internal static IntPtr NewObject(string javaClass, object? value = null)
+        public static IntPtr NewObject(string javaClass, object? value = null)
         {
             lock (gate)
             {

@@ -1,5 +1,7 @@
 using System.Linq;
+using System.Reflection;
 using Android.App;
+using Android.Runtime;
 using Com.Ralvoro.Ads;
 using Com.Ralvoro.Ads.Android;
 using Java.Interop;
@@ -40,6 +42,7 @@ namespace CellularFinder.Tests.Bindings
             Assert.True(Reached("isInterstitialReady.()Z") && Reached("isRewardedAdReady.()Z") && Reached("loadInterstitial.()V") && Reached("loadRewardedAd.()V"));
             Assert.Contains(JvmStandIn.Calls, c => c.JavaClass == "com/ralvoro/ads/MediationManager" && c.Member == "showInterstitial.(Landroid/app/Activity;Lcom/ralvoro/ads/AdCallback;)V" && c.Args[0] == activity && c.Args[1] == callback);
             Assert.Contains(JvmStandIn.Calls, c => c.Member == "showRewardedAd.(Landroid/app/Activity;Lcom/ralvoro/ads/AdCallback;)V" && c.Args[1] == callback);
+            Assert.Equal(new[] { "shown", "closed" }, callback.Seen);
         }
 
         [Fact]
@@ -79,6 +82,52 @@ namespace CellularFinder.Tests.Bindings
             JvmStandIn.CallFromJava(callback, "onClosed", "()V");
             JvmStandIn.CallFromJava(callback, "onAdRevenuePaid", "(Lcom/ralvoro/ads/AdStatusHandler;)V", new object[] { null });
             Assert.Equal("failed no fill|closed|paid", string.Join("|", callback.Seen));
+        }
+
+        [Fact]
+        public void JavaCallsTheCompletionListenerTheBuilderWasGiven()
+        {
+            JvmStandIn.Clear();
+            var listener = new InitializationListener();
+            ZALDETOR.BuildManager().WithCompletionListener(listener).Initialize(new Activity());
+            var given = (IJavaObject)JvmStandIn.Calls.Single(c => c.Member == "withCompletionListener.(Lcom/ralvoro/ads/InitializationListener;)Lcom/ralvoro/ads/android/ZALDETOR$ManagerBuilder;").Args[0];
+            var configuration = JvmStandIn.NewObject("com/ralvoro/ads/InitialConfiguration");
+            JvmStandIn.CallFromJava(given, "onZALDETORInitialized", "(Lcom/ralvoro/ads/InitialConfiguration;)V", configuration);
+            Assert.Equal(configuration, listener.Heard.Handle);
+        }
+
+        /// <summary>
+        /// A Java object of each interface that reaches C# is wrapped in the invoker that the interface's Register
+        /// attribute names, and its calls go to Java.
+        /// </summary>
+        [Fact]
+        public void JavaObjectsOfTheInterfacesAreWrappedInTheirNamedInvokers()
+        {
+            var interfaces = new[]
+            {
+                typeof(IInitializationListener), typeof(Com.Sydanor.Internal.Mediation.IMediationAgentListener),
+                typeof(Com.Sydanor.Internal.Mediation.IMediationUnitHost), typeof(Com.Sydanor.Mediation.Bidding.IBidRequest),
+                typeof(Com.Sydanor.Mediation.IContextService), typeof(Com.Sydanor.Sdk.Base.ICASJob),
+                typeof(Com.Sydanor.Sdk.Nativead.INativeAdStarRating), typeof(Com.Milalin.Msdk.Dycreator.Baseview.Inter.IInterBase),
+                typeof(Com.Milalin.Msdk.Dycreator.Baseview.Inter.IInterEffect), typeof(Com.Milalin.Msdk.Video.Dynview.Endcard.Expose.IOnItemExposeListener),
+            };
+            var getObject = typeof(Java.Lang.Object).GetMethods().Single(m => m.Name == "GetObject" && m.IsGenericMethod && m.GetParameters().Length == 2);
+            foreach (var type in interfaces)
+            {
+                var register = type.GetCustomAttribute<RegisterAttribute>()!;
+                var peer = getObject.MakeGenericMethod(type).Invoke(null, new object[] { JvmStandIn.NewObject(register.Name), JniHandleOwnership.TransferLocalRef })!;
+                Assert.Equal(register.Connector, peer.GetType().FullName);
+            }
+            JvmStandIn.Clear();
+            var job = Java.Lang.Object.GetObject<Com.Sydanor.Sdk.Base.ICASJob>(JvmStandIn.NewObject("com/sydanor/sdk/base/ZenreLio"), JniHandleOwnership.TransferLocalRef)!;
+            job.Cancel();
+            Assert.Equal(("com/sydanor/sdk/base/ZenreLio", "cancel.()V"), (JvmStandIn.Calls.Single().JavaClass, JvmStandIn.Calls.Single().Member));
+        }
+
+        class InitializationListener : Java.Lang.Object, IInitializationListener
+        {
+            public InitialConfiguration Heard;
+            public void OnZALDETORInitialized(InitialConfiguration p0) => Heard = p0;
         }
 
         class Callback : Java.Lang.Object, IAdPaidCallback

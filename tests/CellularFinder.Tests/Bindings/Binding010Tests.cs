@@ -48,7 +48,7 @@ namespace CellularFinder.Tests.Bindings
         [Fact]
         public void EveryJsBridgeCallReachesTheJavaMethod()
         {
-            var bridge = Java.Lang.Object.GetObject<IVideoCommunication>(JNIEnv.StartCreateInstance("java/lang/Object", "()V"), JniHandleOwnership.TransferLocalRef)!;
+            var bridge = Java.Lang.Object.GetObject<IVideoCommunication>(JvmStandIn.NewObject("com/milalin/msdk/video/signal/communication/IVideoCommunication"), JniHandleOwnership.TransferLocalRef)!;
             var methods = typeof(IVideoCommunication).GetMethods();
             Assert.Equal(79, methods.Length);
             foreach (var method in methods)
@@ -57,7 +57,7 @@ namespace CellularFinder.Tests.Bindings
                 JvmStandIn.Clear();
                 JvmStandIn.CallFromJava(bridge, register.Name, register.Signature!, null, "{}");
                 var call = Assert.Single(JvmStandIn.Calls);
-                Assert.Equal((register.Name + "." + register.Signature, "{}"), (call.Member, call.Args[1]));
+                Assert.Equal(("com/milalin/msdk/video/signal/communication/IVideoCommunication", register.Name + "." + register.Signature, "{}"), (call.JavaClass, call.Member, call.Args[1]));
             }
         }
     }
