@@ -96,10 +96,6 @@ namespace Android.App
     {
         public string? Label { get; set; }
 
-        public string? Icon { get; set; }
-
-        public string? Theme { get; set; }
-
         public bool MainLauncher { get; set; }
 
         public ConfigChanges ConfigurationChanges { get; set; }
@@ -111,20 +107,8 @@ namespace Android.Content.PM
     [Flags]
     public enum ConfigChanges
     {
-        Mcc = 1,
-        Mnc = 2,
-        Locale = 4,
-        Touchscreen = 8,
-        Keyboard = 16,
-        KeyboardHidden = 32,
-        Navigation = 64,
         Orientation = 128,
-        ScreenLayout = 256,
         UiMode = 512,
         ScreenSize = 1024,
-        SmallestScreenSize = 2048,
-        Density = 4096,
-        LayoutDirection = 8192,
-        FontScale = 1073741824,
     }
 }

@@ -69,11 +69,7 @@ namespace Android.Content.Res
     [Flags]
     public enum UiMode
     {
-        TypeMask = 15,
-        TypeUndefined = 0,
-        TypeNormal = 1,
         NightMask = 48,
-        NightUndefined = 0,
         NightNo = 16,
         NightYes = 32,
     }

@@ -36,7 +36,6 @@ namespace Xamarin.Essentials
         public static string Get(string key, string defaultValue) => Read(key, defaultValue);
         public static bool Get(string key, bool defaultValue) => Read(key, defaultValue);
         public static int Get(string key, int defaultValue) => Read(key, defaultValue);
-        public static double Get(string key, double defaultValue) => Read(key, defaultValue);
         public static DateTime Get(string key, DateTime defaultValue) => DateTime.FromBinary(Read(key, defaultValue.ToBinary()));
 
         public static void Set(string key, string value)
@@ -53,7 +52,6 @@ namespace Xamarin.Essentials
 
         public static void Set(string key, bool value) => Change(values => values[key] = value);
         public static void Set(string key, int value) => Change(values => values[key] = value);
-        public static void Set(string key, double value) => Change(values => values[key] = value);
         public static void Set(string key, DateTime value) => Change(values => values[key] = value.ToBinary());
 
         static T Read<T>(string key, T defaultValue)

@@ -49,24 +49,14 @@ namespace Xamarin.Essentials
         {
             Id = id;
             Title = title;
-            Subtitle = subtitle;
-            Icon = icon;
         }
 
         public string Id { get; }
         public string Title { get; }
-        public string Subtitle { get; }
-        public string Icon { get; }
     }
 
     public class AppActionEventArgs : EventArgs
     {
-        public AppActionEventArgs(AppAction appAction)
-        {
-            AppAction = appAction;
-        }
-
-        public AppAction AppAction { get; }
     }
 
     public static class AppActions
@@ -86,7 +76,7 @@ namespace Xamarin.Essentials
             var action = actions.FirstOrDefault(a => a.Id == id);
             if (action != null)
             {
-                OnAppAction?.Invoke(null, new AppActionEventArgs(action));
+                OnAppAction?.Invoke(null, new AppActionEventArgs());
             }
         }
     }
@@ -141,24 +131,19 @@ namespace Xamarin.Essentials
 
     public class ShareTextRequest
     {
-        public ShareTextRequest()
-        {
-        }
-
         public ShareTextRequest(string text)
         {
             Text = text;
         }
 
         public string Text { get; set; }
-        public string Uri { get; set; }
     }
 
     public static class Share
     {
         public static Task RequestAsync(ShareTextRequest request)
         {
-            return StandIn.Record("Share.RequestAsync " + string.Join(" ", new[] { request.Text, request.Uri }.Where(s => !string.IsNullOrEmpty(s))));
+            return StandIn.Record("Share.RequestAsync " + request.Text);
         }
     }
 

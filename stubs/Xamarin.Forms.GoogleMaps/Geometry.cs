@@ -46,10 +46,6 @@ namespace Xamarin.Forms.GoogleMaps
 
         public double LongitudeDegrees { get; }
 
-        // Half the narrower side of the span.
-        public Distance Radius => Distance.FromMeters(Math.Min(LatitudeDegrees,
-            LongitudeDegrees * Math.Cos(Center.Latitude * Math.PI / 180)) * MetersPerDegree / 2);
-
         public static MapSpan FromCenterAndRadius(Position center, Distance radius)
         {
             double latitudeDegrees = 2 * radius.Meters / MetersPerDegree;

@@ -117,13 +117,40 @@ namespace CellularFinder.Common
             MessagingCenter.Send(new object(), "UpdatePurchase");
         }
 
-        /// <summary>
-        /// Buys the plan; a completed purchase sets the subscription end and sends
-        /// "UpdatePurchase".
-        /// </summary>
-        public static Task<bool> PurchaseItem(AppHudProductModel product)
+        public static async Task<bool> PurchaseItem(AppHudProductModel product)
         {
-            return BuySubsciption(product.ProductId);
+            IInAppBilling billing = CrossInAppBilling.Current;
+            var isPurchased = false;
+            try
+            {
+                var connected = await billing.ConnectAsync();
+                if (!connected)
+                    return false;
+
+                var purchase = await billing.PurchaseAsync(product.ProductId, Plugin.InAppBilling.ItemType.Subscription, null, null, null);
+                if (purchase != null && purchase.State == PurchaseState.Purchased)
+                {
+                    await billing.FinalizePurchaseAsync(purchase.TransactionIdentifier);
+                }
+                isPurchased = purchase.State == PurchaseState.Purchased;
+            }
+            catch (InAppBillingPurchaseException purchaseEx)
+            {
+                PurchaseErorrLog(purchaseEx);
+                isPurchased = false;
+            }
+            catch (Exception ex)
+            {
+                Consts.TrackEvent("Purchase error: " + ex.Message);
+                Consts.AnalyticsService.ReportError(ex);
+                isPurchased = false;
+            }
+            finally
+            {
+                await billing.DisconnectAsync();
+            }
+
+            return isPurchased;
         }
 
 

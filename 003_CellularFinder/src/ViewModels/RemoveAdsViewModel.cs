@@ -231,7 +231,7 @@ namespace CellularFinder.ViewModels
 			{
 				// Indexes Products by the selected plan, so this requires a selection and a loaded
 				// list.
-				bool result = await PurchaseManagerAndroid.PurchaseItem(Products[SelectSubscibeType]);
+				bool result = await PurchaseManagerAndroid.BuySubsciption(Products[SelectSubscibeType].ProductId);
 				if (result)
 				{
 					IsBusy = false;

@@ -141,7 +141,7 @@ namespace CellularFinder.ViewModels
             {
                 // Only reaches the purchase call when SelectSubscibeType is zero or more; this
                 // line assumes it is also below Products.Count, which is not checked here.
-                if (await PurchaseManagerAndroid.PurchaseItem(dataContext.Products[dataContext.SelectSubscibeType]))
+                if (await PurchaseManagerAndroid.BuySubsciption(dataContext.Products[dataContext.SelectSubscibeType].ProductId))
                 {
                     // Cleared before the alert so the busy indicator is gone while the success
                     // dialog is shown.

@@ -3,6 +3,9 @@ using CellularFinder.Extensions;
 using CellularFinder.Resources.Localization;
 using CellularFinder.Services;
 using CellularFinder.ViewModels;
+#if false // used by another app's SettingsPage() below
+using CellularFinder.ViewModels.Vehicles.Details;
+#endif
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -12,6 +15,19 @@ namespace CellularFinder.Views
 {
     public partial class SettingsPage : ContentPage
     {
+#if false // another app's SettingsPage(): it uses ICarParkService and AppSettingsConfiguration; SettingsPage.xaml.cs holds this app's
+        public SettingsPage()
+        {
+            InitializeComponent();
+
+            // Must run after InitializeComponent, which assigns SubscriptionMenu and MapSettings;
+            // before that both fields are null.
+            SubscriptionMenu.IsVisible = AppSettingsConfiguration.IsSubscriptionsEnabled;
+            // The map data source section is hidden while a car park marker click is active.
+            MapSettings.IsVisible = !DependencyService.Resolve<ICarParkService>().CarParkMarkerClick;
+        }
+#endif
+
         private Label SubscriptionMenu;
         private Frame MapSettings;
 

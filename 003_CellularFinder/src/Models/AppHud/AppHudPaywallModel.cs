@@ -2,8 +2,8 @@ using System.Collections.Generic;
 
 namespace CellularFinder.Models.AppHud
 {
-	public class AppHudPaywallModel
-	{
-		public List<AppHudProductModel> Products { get; set; }
-	}
+    public class AppHudPaywallModel
+    {
+        public List<AppHudProductModel> Products { get; set; }
+    }
 }
