@@ -15,6 +15,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task ToolsTileLoadsThenShowsFreeUsersAnInterstitialBeforeThePageAndPremiumUsersNone()
         {
+            await AppHost.OnMainThread();
             JvmStandIn.Clear();
             AppHost.StartOnMainPage();
             Assert.Contains(JvmStandIn.Calls, c => c.Member == "initialize.(Landroid/app/Activity;)Lcom/ralvoro/ads/MediationManager;" && c.Args[0] is MainActivity);

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Threading.Tasks;
 using CellularFinder.Droid;
 using CellularFinder.Resources.Localization;
@@ -27,6 +29,17 @@ namespace CellularFinder.Tests.App
             Task.Run(() => app.StartAsync()).GetAwaiter().GetResult();
             return app.Urls.First() + "/";
         });
+
+        /// <summary>
+        /// Awaited first in every app test: the rest of the test runs on the main-thread loop, as Android delivers a
+        /// user's input on the UI thread, so its taps and the continuations of the app's awaits run one at a time.
+        /// </summary>
+        public static YieldAwaitable OnMainThread()
+        {
+            // Task.Yield goes on in the current context; the test's own context comes back when the test first yields.
+            SynchronizationContext.SetSynchronizationContext(Xamarin.Forms.Platform.Android.StandInMainThread.Instance);
+            return Task.Yield();
+        }
 
         /// <summary>
         /// A new phone at the given place: empty preferences, nothing bought, nothing recorded.
@@ -144,6 +157,7 @@ namespace CellularFinder.Tests.App
 
         public static void Tap(View view)
         {
+            System.IO.File.AppendAllText("/tmp/ctx.log", "tap " + (SynchronizationContext.Current?.GetType().Name ?? "none") + "\n");
             for (Element element = view; element != null; element = element.Parent)
             {
                 if (element is Button button)

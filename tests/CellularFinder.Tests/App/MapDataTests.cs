@@ -36,6 +36,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task CameraMoveLoadsTheVisibleTowersWithBrandIconsAndTheFreeLimit()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage(Moscow);
             var (_, map) = await ZoomedOutMap();
 
@@ -49,6 +50,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task SavedFiltersHideThePinsThatDontMatchAndOtherCountriesGetRadioIcons()
         {
+            await AppHost.OnMainThread();
             AppHost.NewDevice(Berlin);
             PreferencesHelper.IsWelcomeEnd = true;
             PreferencesHelper.FilterNetworkSettings = "LTE";
@@ -69,6 +71,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task TappedPinOpensTheTowerSheetWhoseDataIsSharedAndCopied()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage(Moscow);
             var (page, map) = await ZoomedOutMap();
             var pin = map.Pins.First();
@@ -101,6 +104,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task TowersTabListsTheNearestCachedTowersAndTappingOneShowsItOnTheMap()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage(Moscow);
             var (mapPage, map) = await ZoomedOutMap();
             var list = AppHost.Tab<TowerListPage>();
@@ -121,6 +125,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task RussianDataSourceChosenInSettingsReloadsTheMapAndWorldwideReloadsItBack()
         {
+            await AppHost.OnMainThread();
             var culture = CultureInfo.CurrentUICulture;
             CultureInfo.CurrentUICulture = new CultureInfo("ru-RU");
             try

@@ -42,6 +42,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task ZoomingOutPastLevelTwoIsBroughtBack()
         {
+            await AppHost.OnMainThread();
             await Start();
 
             WeatherMap.MoveToRegion(new MapSpan(new Position(55.75, 37.62), 150, 300));
@@ -54,6 +55,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task FirstAppearanceCentresOnTheDevice()
         {
+            await AppHost.OnMainThread();
             await Start("52.52,13.405");
 
             var here = new Position(52.52, 13.405);
@@ -65,6 +67,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task MyLocationButtonReturnsToTheDevice()
         {
+            await AppHost.OnMainThread();
             await Start();
             WeatherMap.MoveToRegion(MapSpan.FromCenterAndRadius(new Position(52.52, 13.405), Distance.FromMeters(2000)));
             await AppHost.MapSettled();
@@ -78,6 +81,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task WithoutLocationPermissionTheMapStaysPutHidesMyLocationAndStillPans()
         {
+            await AppHost.OnMainThread();
             Environment.SetEnvironmentVariable("CELLULARFINDER_DENY", "LocationWhenInUse");
             try
             {
@@ -98,6 +102,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task CompassTurnsTheNeedleAndTheArrowToTheSelectedTower()
         {
+            await AppHost.OnMainThread();
             // The phone faces east, 207 m due south of a tower (UMTS 250/99, cell 95707137).
             Environment.SetEnvironmentVariable("CELLULARFINDER_HEADING", "90");
             try
@@ -122,6 +127,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task LegendButtonOpensTheLegendSheet()
         {
+            await AppHost.OnMainThread();
             await Start();
 
             Button(Legend).SendClicked();
@@ -135,6 +141,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task MapTypeSheetSwitchesTheMapAndCancelKeepsIt()
         {
+            await AppHost.OnMainThread();
             await Start();
 
             StandInDialogs.Answers.Enqueue(LocalizeResource.MapTypeSatellite);
@@ -149,6 +156,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task FaqToolbarItemOpensTheFaq()
         {
+            await AppHost.OnMainThread();
             await Start();
 
             ((IMenuItemController)Page.ToolbarItems.Single(item => item.StyleId == "faqItem")).Activate();
@@ -159,6 +167,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task FreeUserGetsThePaywallAtEveryPremiumControl()
         {
+            await AppHost.OnMainThread();
             await Start();
             WeatherMap.SendPinClicked(WeatherMap.Pins.First());
             var segments = AppHost.Find<SegmentedControl>(Page);
@@ -179,6 +188,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task PremiumUserReachesEveryPremiumControl()
         {
+            await AppHost.OnMainThread();
             await Start();
             await AppHost.BuyPremium();
             var pin = WeatherMap.Pins.First();
@@ -206,6 +216,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task FilterPageSetsSamplesAndOperatorResetsAndRefiltersThePinsOnClose()
         {
+            await AppHost.OnMainThread();
             await Start();
             await AppHost.BuyPremium();
             Button(Filter).SendClicked();

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using CellularFinder.Helpers;
 using CellularFinder.Resources.Localization;
 using CellularFinder.ViewModels;
@@ -30,8 +31,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void CarouselShowsFourSlidesAndTracksThePosition()
+        public async Task CarouselShowsFourSlidesAndTracksThePosition()
         {
+            await AppHost.OnMainThread();
             var welcome = StartFirstRun();
             var slides = Enumerable.Range(0, 4).Select(index => Slide(welcome, index)).ToList();
 
@@ -49,8 +51,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void NextWalksToThePaywallWhereCloseEndsTheOnboarding()
+        public async Task NextWalksToThePaywallWhereCloseEndsTheOnboarding()
         {
+            await AppHost.OnMainThread();
             var welcome = StartFirstRun();
 
             for (var index = 0; index < 3; index++)
@@ -64,8 +67,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void TermsAndPrivacyLinksOpenTheBrowser()
+        public async Task TermsAndPrivacyLinksOpenTheBrowser()
         {
+            await AppHost.OnMainThread();
             var paywall = Slide(StartFirstRun(), 3);
 
             AppHost.TapText(paywall, LocalizeResource.TermsOfuse);

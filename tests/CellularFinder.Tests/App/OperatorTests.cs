@@ -34,6 +34,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task SearchByMccMncAndNameFindsTheMatchingOperators()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage();
 
             var byMcc = await Search(LocalizeResource.SearchByMCC, "262");
@@ -51,6 +52,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task SearchByCountryListsTheCountriesAndTheChosenCountrysOperators()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage();
             var page = await OpenTool<SearchOperatorPage>(LocalizeResource.SearchByCountry);
             var vm = (SearchViewModel)page.BindingContext;
@@ -70,6 +72,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task StatisticsGroupTheTowersNearTheDeviceByOperatorMostFirst()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage();
             var page = await OpenTool<OperatorStatPage>(LocalizeResource.BestOperatorText);
             var vm = (OperatorStatViewModel)page.BindingContext;

@@ -33,6 +33,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task TypedPlaceIsFoundAndChoosingItMovesTheMapThere()
         {
+            await AppHost.OnMainThread();
             var (_, vm, entry) = await OpenSearch();
 
             Type(entry, "Berlin");
@@ -48,6 +49,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task ThreeCharactersOrAQuickQueryAreLookedUpOnceWithTheFinalText()
         {
+            await AppHost.OnMainThread();
             var (_, vm, entry) = await OpenSearch();
             var lists = 0;
             vm.PropertyChanged += (sender, args) => lists += args.PropertyName == nameof(vm.PredictedPlaceCollection) ? 1 : 0;
@@ -64,6 +66,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task ShortQueryLooksNothingUpAndFavouritesStayAcrossStarts()
         {
+            await AppHost.OnMainThread();
             var (page, vm, entry) = await OpenSearch();
             Type(entry, "Moscow");
             var place = await AppHost.WaitFor(() => vm.PredictedPlaceCollection.FirstOrDefault());

@@ -25,6 +25,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task OnboardingPaywallListsPlansAndABoughtPlanClosesTheOnboarding()
         {
+            await AppHost.OnMainThread();
             AppHost.NewDevice();
             AppHost.Start();
             // Shown as soon as the app starts, mostly before the products have loaded (S4).
@@ -52,6 +53,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task RemoveAdsPageFromSettingsBuysAPlanAndHidesTheAds()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage();
             var banner = AppHost.Find<AdControlView>(AppHost.Tab<ToolsPage>());
             var paywall = AppHost.OpenPaywall();
@@ -73,6 +75,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task RestoreSetsTheEndOfAnOwnedSubscription()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage();
             var banner = AppHost.Find<AdControlView>(AppHost.Tab<ToolsPage>());
             var restore = AppHost.Find<Button>(AppHost.OpenPaywall(), button => button.Text == "Restore purchases");

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using CellularFinder.Helpers;
 using CellularFinder.Views;
 using Xamarin.Forms;
@@ -9,8 +10,9 @@ namespace CellularFinder.Tests.App
     public class StartTests
     {
         [Fact]
-        public void FirstRunShowsOnboardingAndClosingItShowsTheTabs()
+        public async Task FirstRunShowsOnboardingAndClosingItShowsTheTabs()
         {
+            await AppHost.OnMainThread();
             AppHost.NewDevice();
             AppHost.Start();
             var welcome = Assert.IsType<WelcomePage>(AppHost.MainPage);
@@ -24,8 +26,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void NextStartGoesStraightToTheTabsAndCountsTheLaunch()
+        public async Task NextStartGoesStraightToTheTabsAndCountsTheLaunch()
         {
+            await AppHost.OnMainThread();
             AppHost.NewDevice();
             AppHost.Start();
             PreferencesHelper.IsWelcomeEnd = true;

@@ -19,6 +19,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task SpeedTestTileShowsThePingAndSpeedsMeasuredAgainstTheServer()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage();
             AppHost.TapText(AppHost.OpenTab<ToolsPage>(), LocalizeResource.SpeedTest);
 
@@ -36,6 +37,7 @@ namespace CellularFinder.Tests.App
         [Fact]
         public async Task NetworkInfoTileListsTheCellsThePhoneSeesWithTheCountryOfTheLoadedTowers()
         {
+            await AppHost.OnMainThread();
             Environment.SetEnvironmentVariable("CELLULARFINDER_CELLS", "LTE,250,1,7701,1234567,-85;GSM,250,99,7702,4321,-97");
             try
             {
@@ -58,8 +60,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void ToolsFaqTileOpensTheFaqInTheBrowser()
+        public async Task ToolsFaqTileOpensTheFaqInTheBrowser()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage();
             StandIn.Requests.Clear();
 
@@ -69,8 +72,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void SettingsRowsAskThePhoneForReviewLinksShareMailAndThePaywall()
+        public async Task SettingsRowsAskThePhoneForReviewLinksShareMailAndThePaywall()
         {
+            await AppHost.OnMainThread();
             AppHost.StartOnMainPage();
             StandIn.Requests.Clear();
             StoreReviewImplementation.Requests.Clear();
@@ -97,8 +101,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void OsThemePicksTheDictionaryAtStartAndWhenItChanges()
+        public async Task OsThemePicksTheDictionaryAtStartAndWhenItChanges()
         {
+            await AppHost.OnMainThread();
             Environment.SetEnvironmentVariable("CELLULARFINDER_THEME", "Dark");
             try
             {
@@ -119,8 +124,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void ReviewPromptComesOnStartsTwoThreeFiveAndTenOnly()
+        public async Task ReviewPromptComesOnStartsTwoThreeFiveAndTenOnly()
         {
+            await AppHost.OnMainThread();
             AppHost.NewDevice();
             PreferencesHelper.IsWelcomeEnd = true;
             StoreReviewImplementation.Requests.Clear();
@@ -136,8 +142,9 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
-        public void ShortcutAfterASecondStartComposesOneFeedbackMail()
+        public async Task ShortcutAfterASecondStartComposesOneFeedbackMail()
         {
+            await AppHost.OnMainThread();
             AppHost.NewDevice();
             AppHost.Start();
             AppHost.Start();
