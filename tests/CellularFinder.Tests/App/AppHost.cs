@@ -157,7 +157,6 @@ namespace CellularFinder.Tests.App
 
         public static void Tap(View view)
         {
-            System.IO.File.AppendAllText("/tmp/ctx.log", "tap " + (SynchronizationContext.Current?.GetType().Name ?? "none") + "\n");
             for (Element element = view; element != null; element = element.Parent)
             {
                 if (element is Button button)
