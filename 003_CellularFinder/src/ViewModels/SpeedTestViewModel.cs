@@ -77,11 +77,16 @@ namespace CellularFinder.ViewModels
 
 			IsBusy = true;
 
-			SpeedTestResult latencyResult = await speedTestClient.TestSpeedAsync(SpeedUnit.MegabitsPerSecond, 8, true, false, false);
-			Ping = latencyResult.Latency.ToString();
-			SpeedTestResult result = await speedTestClient.TestSpeedAsync(SpeedUnit.MegabitsPerSecond, 8, false, true, true);
-
-			IsBusy = false;
+			try
+			{
+				SpeedTestResult latencyResult = await speedTestClient.TestSpeedAsync(SpeedUnit.MegabitsPerSecond, 8, true, false, false);
+				Ping = latencyResult.Latency.ToString();
+				SpeedTestResult result = await speedTestClient.TestSpeedAsync(SpeedUnit.MegabitsPerSecond, 8, false, true, true);
+			}
+			finally
+			{
+				IsBusy = false;
+			}
 		}
 	}
 }

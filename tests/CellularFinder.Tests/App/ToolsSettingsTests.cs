@@ -35,6 +35,25 @@ namespace CellularFinder.Tests.App
         }
 
         [Fact]
+        public async Task SpeedTestRunsAgainWhenTheFirstRunHadNoConnection()
+        {
+            await AppHost.OnMainThread();
+            AppHost.StartOnMainPage();
+            var server = Environment.GetEnvironmentVariable("CELLULARFINDER_API");
+            Environment.SetEnvironmentVariable("CELLULARFINDER_API", "http://127.0.0.1:9/");
+            AppHost.TapText(AppHost.OpenTab<ToolsPage>(), LocalizeResource.SpeedTest);
+            var page = Assert.IsType<SpeedTestPage>(await AppHost.WaitFor(() => AppHost.TopPage as SpeedTestPage));
+            var vm = (SpeedTestViewModel)page.BindingContext;
+            await AppHost.WaitFor(() => !vm.IsBusy);
+
+            Environment.SetEnvironmentVariable("CELLULARFINDER_API", server);
+            AppHost.Tap(AppHost.Find<Button>(page));
+            await AppHost.WaitFor(() => vm.Ping != "-" && !vm.IsBusy, 60);
+
+            Assert.True(double.Parse(vm.Ping) > 0, vm.Ping);
+        }
+
+        [Fact]
         public async Task NetworkInfoTileListsTheCellsThePhoneSeesWithTheCountryOfTheLoadedTowers()
         {
             await AppHost.OnMainThread();
