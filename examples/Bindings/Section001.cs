@@ -13,7 +13,7 @@ using Com.Applovin.Mediation.NativeAds;
 using Com.Applovin.Sdk;
 using Java.Interop;
 
-// 001_ComApplovin (ZALDETOR.Ads.AppLovin): AppLovin banner events, the AppHub AIDL service, direct download,
+// ZALDETOR.Ads.AppLovin: AppLovin banner events, the AppHub AIDL service, direct download,
 // targeting data, the MAX adapter listeners and the shaded Guava helpers. Objects Java would hand over are made in the stand-in JVM.
 public static class Section001
 {

@@ -6,7 +6,7 @@ using Com.Ralvoro.Ads;
 using Com.Ralvoro.Ads.Android;
 using Java.Interop;
 
-// 002_Com (ObvoDor): the ad-mediation SDK: initialise, interstitial and rewarded ads, app-open ads, settings, privacy.
+// ObvoDor: the ad-mediation SDK: initialise, interstitial and rewarded ads, app-open ads, settings, privacy.
 public static class Section002
 {
     public static void Run()

@@ -2,7 +2,7 @@ using Android.Runtime;
 using Com.Yandex.Div.Data;
 using Com.Yandex.Div2;
 
-// 005_Com (Yandex.Div.Data): DivKit layout variables and the JSON enum values with their string converters.
+// Yandex.Div.Data: DivKit layout variables and the JSON enum values with their string converters.
 public static class Section005
 {
     public static void Run()

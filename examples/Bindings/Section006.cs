@@ -1,7 +1,7 @@
 using Android.App;
 using Com.Milalin.Msdk.Nativex.View.Mbfullview;
 
-// 006: the native full-screen ad views and the star rating.
+// Draranor.Nativeex: the native full-screen ad views and the star rating.
 public static class Section006
 {
     public static void Run()

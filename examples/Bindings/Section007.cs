@@ -1,7 +1,7 @@
 using System;
 using Com.Milalin.Msdk.Mbbid.Out;
 
-// 007: header bidding: a bid with its listener, the filter constants, a loss code.
+// Draranor.Mbbid: header bidding: a bid with its listener, the filter constants, a loss code.
 public static class Section007
 {
     class Listener : Java.Lang.Object, IBidListennning

@@ -4,7 +4,7 @@ using Com.Yandex.Div.Core.Font;
 using Com.Yandex.Div.Core.Images;
 using Java.Interop;
 
-// 008_ComYandexDivCore (Yandex.Div.Core): typefaces, font weights, image priority and cancelling image loads.
+// Yandex.Div.Core: typefaces, font weights, image priority and cancelling image loads.
 public static class Section008
 {
     sealed class AppFonts : Java.Lang.Object, IDivTypefaceProvider

@@ -8,7 +8,7 @@ using Com.Milalin.Msdk.Dycreator.Listener.Action;
 using Com.Milalin.Msdk.Dycreator.Wrapper;
 using Java.Interop;
 
-// 009: the dynamic-view creator, its enums, splash data, custom views, the reward pop-up and count-down listeners.
+// Draranor.Dycreator: the dynamic-view creator, its enums, splash data, custom views, the reward pop-up and count-down listeners.
 public static class Section009
 {
     class Listener : Java.Lang.Object, IAcquireRewardPopViewBehaviourListener, IDyCountDownListener

@@ -5,7 +5,7 @@ using Com.Milalin.Msdk.Video.Module;
 using Com.Milalin.Msdk.Video.Signal.Communication;
 using Java.Interop;
 
-// 010: template containers, the end-card control and the JS-to-native bridge.
+// Draranor.Videojs: template containers, the end-card control and the JS-to-native bridge.
 public static class Section010
 {
     public static void Run()

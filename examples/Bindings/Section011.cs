@@ -3,7 +3,7 @@ using Com.Yandex.Div.Histogram;
 using Com.Yandex.Div.Histogram.Reporter;
 using Java.Interop;
 
-// 011_ComYandexDivHistogram (Yandex.Div.Histogram): histogram recording, configuration, filters and reporters.
+// Yandex.Div.Histogram: histogram recording, configuration, filters and reporters.
 public static class Section011
 {
     sealed class ConsoleReporter : Java.Lang.Object, IHistogramReporterDelegate

@@ -1,4 +1,4 @@
-// Stand-in for AndroidX.RecyclerView.Widget.RecyclerView of the AndroidX binding: the adapter/view-holder bases 002 derives from.
+// Stand-in for AndroidX.RecyclerView.Widget.RecyclerView of the AndroidX binding: the adapter/view-holder bases ObvoDor derives from.
 using System;
 using Android.Runtime;
 using Android.Views;

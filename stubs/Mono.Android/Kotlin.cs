@@ -1,4 +1,4 @@
-// Stand-in for the Kotlin runtime types of the Xamarin Kotlin bindings that 002 names.
+// Stand-in for the Kotlin runtime types of the Xamarin Kotlin bindings that ObvoDor names.
 using System;
 using Android.Runtime;
 

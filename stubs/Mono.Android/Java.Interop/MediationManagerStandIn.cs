@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the ad SDK's mediation manager (com/ralvoro/ads/MediationManager, bound in 002_Com):
+// Stand-in for the Java side of the ad SDK's mediation manager (com/ralvoro/ads/MediationManager, bound in ObvoDor):
 // loadInterstitial loads one interstitial, isInterstitialReady tells whether one is loaded, and showInterstitial uses it
 // up and calls the callback's onShown and then onClosed from "Java" (onShowFailed when none is loaded). Every other call
 // is answered as the JVM stand-in answers any call.

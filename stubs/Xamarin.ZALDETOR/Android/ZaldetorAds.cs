@@ -1,5 +1,5 @@
 // Stand-in for the Android part of the Xamarin.ZALDETOR ad wrapper package: IZaldetorAds shown through the
-// ad-mediation SDK binding (002_Com); the SDK is initialised when the app's activity creates it.
+// ad-mediation SDK binding (ObvoDor); the SDK is initialised when the app's activity creates it.
 using System.Threading.Tasks;
 using Android.App;
 using Com.Ralvoro.Ads;
