@@ -2,7 +2,7 @@ using Android.App;
 using Com.Milalin.Msdk.Nativex.View.Mbfullview;
 
 // Draranor.Nativeex: the native full-screen ad views and the star rating.
-public static class Section006
+public static class SectionNativeex
 {
     public static void Run()
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding008Tests
+    public class DivCoreBindingTests
     {
         sealed class Fonts : Java.Lang.Object, IDivTypefaceProvider
         {

@@ -6,7 +6,7 @@ using Com.Milalin.Msdk.Video.Signal.Communication;
 using Java.Interop;
 
 // Draranor.Videojs: template containers, the end-card control and the JS-to-native bridge.
-public static class Section010
+public static class SectionVideojs
 {
     public static void Run()
     {

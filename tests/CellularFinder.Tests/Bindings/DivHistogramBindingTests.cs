@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding011Tests
+    public class DivHistogramBindingTests
     {
         sealed class Bridge : Java.Lang.Object, IHistogramilaLin, IHistogramFilter, IHistogramReporterDelegate
         {

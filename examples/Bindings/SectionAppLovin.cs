@@ -15,7 +15,7 @@ using Java.Interop;
 
 // ZALDETOR.Ads.AppLovin: AppLovin banner events, the AppHub AIDL service, direct download,
 // targeting data, the MAX adapter listeners and the shaded Guava helpers. Objects Java would hand over are made in the stand-in JVM.
-public static class Section001
+public static class SectionAppLovin
 {
     static T FromJava<T>(string javaClass) where T : class, IJavaObject
     {

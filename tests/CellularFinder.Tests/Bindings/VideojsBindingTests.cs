@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding010Tests
+    public class VideojsBindingTests
     {
         static void Reached(string javaClass, string member) => Assert.Contains(JvmStandIn.Calls, c => c.JavaClass == "com/milalin/msdk/video/" + javaClass && c.Member == member);
 

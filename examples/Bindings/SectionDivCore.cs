@@ -5,7 +5,7 @@ using Com.Yandex.Div.Core.Images;
 using Java.Interop;
 
 // Yandex.Div.Core: typefaces, font weights, image priority and cancelling image loads.
-public static class Section008
+public static class SectionDivCore
 {
     sealed class AppFonts : Java.Lang.Object, IDivTypefaceProvider
     {

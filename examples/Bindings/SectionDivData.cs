@@ -3,7 +3,7 @@ using Com.Yandex.Div.Data;
 using Com.Yandex.Div2;
 
 // Yandex.Div.Data: DivKit layout variables and the JSON enum values with their string converters.
-public static class Section005
+public static class SectionDivData
 {
     public static void Run()
     {

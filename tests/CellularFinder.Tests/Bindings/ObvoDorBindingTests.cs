@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding002Tests
+    public class ObvoDorBindingTests
     {
         static IMediationManager Initialize(Activity activity) =>
             ZALDETOR.BuildManager().WithZaldetorId("demo").WithAdTypes(AdType.Interstitial, AdType.Rewarded).Initialize(activity);

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding007Tests
+    public class MbbidBindingTests
     {
         class Listener : Java.Lang.Object, IBidListennning
         {

@@ -9,7 +9,7 @@ using Com.Milalin.Msdk.Dycreator.Wrapper;
 using Java.Interop;
 
 // Draranor.Dycreator: the dynamic-view creator, its enums, splash data, custom views, the reward pop-up and count-down listeners.
-public static class Section009
+public static class SectionDycreator
 {
     class Listener : Java.Lang.Object, IAcquireRewardPopViewBehaviourListener, IDyCountDownListener
     {

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding001Tests
+    public class AppLovinBindingTests
     {
         const string Aidl = "com/applovin/array/apphub/aidl/";
 

@@ -2,7 +2,7 @@ using System;
 using Com.Milalin.Msdk.Mbbid.Out;
 
 // Draranor.Mbbid: header bidding: a bid with its listener, the filter constants, a loss code.
-public static class Section007
+public static class SectionMbbid
 {
     class Listener : Java.Lang.Object, IBidListennning
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding005Tests
+    public class DivDataBindingTests
     {
         [Fact]
         public void LayoutVariablesOfEachKindReachTheirJavaConstructorAndSetter()

@@ -7,7 +7,7 @@ using Com.Ralvoro.Ads.Android;
 using Java.Interop;
 
 // ObvoDor: the ad-mediation SDK: initialise, interstitial and rewarded ads, app-open ads, settings, privacy.
-public static class Section002
+public static class SectionObvoDor
 {
     public static void Run()
     {

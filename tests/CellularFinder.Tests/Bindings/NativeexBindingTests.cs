@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding006Tests
+    public class NativeexBindingTests
     {
         const string Pkg = "com/milalin/msdk/nativex/view/mbfullview/";
 

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CellularFinder.Tests.Bindings
 {
-    public class Binding009Tests
+    public class DycreatorBindingTests
     {
         class Reward : Java.Lang.Object, IAcquireRewardPopViewBehaviourListener
         {

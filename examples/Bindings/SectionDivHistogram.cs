@@ -4,7 +4,7 @@ using Com.Yandex.Div.Histogram.Reporter;
 using Java.Interop;
 
 // Yandex.Div.Histogram: histogram recording, configuration, filters and reporters.
-public static class Section011
+public static class SectionDivHistogram
 {
     sealed class ConsoleReporter : Java.Lang.Object, IHistogramReporterDelegate
     {
