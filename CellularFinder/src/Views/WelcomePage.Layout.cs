@@ -175,7 +175,7 @@ namespace CellularFinder.Views
                 {
                     SnapPointsType = SnapPointsType.MandatorySingle
                 },
-                ItemTemplate = new DataTemplate(() => new bd(this).LoadDataTemplate())
+                ItemTemplate = new DataTemplate(() => new SlideTemplate(this).LoadDataTemplate())
             };
             WelcomeCarousel.SetBinding(CarouselView.ItemsSourceProperty, "Items");
             WelcomeCarousel.SetBinding(CarouselView.PositionProperty, new Binding("Position", BindingMode.TwoWay));

@@ -7,11 +7,11 @@ namespace CellularFinder.Views
 {
 	public partial class WelcomePage : global::Xamarin.Forms.ContentPage
 	{
-		private sealed partial class bd
+		private sealed partial class SlideTemplate
 		{
 			private readonly WelcomePage root;
 
-			internal bd(WelcomePage root)
+			internal SlideTemplate(WelcomePage root)
 			{
 				this.root = root;
 			}
