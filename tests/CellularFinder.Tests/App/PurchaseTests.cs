@@ -28,7 +28,7 @@ namespace CellularFinder.Tests.App
             await AppHost.OnMainThread();
             AppHost.NewDevice();
             AppHost.Start();
-            // Shown as soon as the app starts, mostly before the products have loaded (S4).
+            // Shown as soon as the app starts, mostly before the products have loaded.
             var paywall = OnboardingTests.Slide((WelcomePage)AppHost.MainPage, 3);
 
             Assert.Contains("$0.99 " + LocalizeResource.Week, await AppHost.WaitFor(() => Text(paywall).Contains("$19.99") ? Text(paywall) : null));
