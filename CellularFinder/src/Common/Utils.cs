@@ -61,7 +61,7 @@ namespace CellularFinder.Common
         /// The lower-left and upper-right corners of the map view centred on the point at that
         /// zoom (Web Mercator: the world is 256 dp wide at zoom 0 and twice as wide at each level).
         /// </summary>
-        public static Tuple<Position, Position> CalculateMapCorners2(double lat, double lon, double zoom)
+        public static Tuple<Position, Position> CalculateMapCorners(double lat, double lon, double zoom)
         {
             double worldSize = WorldTileSize * Math.Pow(2, zoom);
             double halfLon = 180 * MapWidth / worldSize;

@@ -71,10 +71,10 @@ namespace CellularFinder.Models
         {
             if (UsaMCC310 == tower.MCC)
             {
-                bool is1 = TMobileMNC310.Contains(tower.MNC);
-                bool is2 = USSprintMNC310.Contains(tower.MNC);
+                bool isTMobile = TMobileMNC310.Contains(tower.MNC);
+                bool isSprint = USSprintMNC310.Contains(tower.MNC);
 
-                return is1 || is2;
+                return isTMobile || isSprint;
             }
 
             if (UsaMCC311 == tower.MCC)

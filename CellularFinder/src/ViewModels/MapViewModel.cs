@@ -348,7 +348,7 @@ namespace CellularFinder.ViewModels
 		/// </summary>
 		async Task CellTowerRenderForPosition(Position position, double zoom)
 		{
-			var corners = Utils.CalculateMapCorners2(position.Latitude, position.Longitude, zoom);
+			var corners = Utils.CalculateMapCorners(position.Latitude, position.Longitude, zoom);
 
 			var leftBottom = corners.Item1;
 			var rightTop = corners.Item2;
@@ -365,7 +365,7 @@ namespace CellularFinder.ViewModels
 			// visibility and does not fetch again.
 			foreach (var item in this.WeatherMap.Pins)
 			{
-				PinFilter2(item);
+				PinFilter(item);
 			}
 			foreach (var tower in items)
 			{
@@ -394,20 +394,20 @@ namespace CellularFinder.ViewModels
 		}
 		async Task CellTowerRender()
 		{
-			var cornersPos = this.WeatherMap.Region.FarLeft;
-			var cornersPos2 = this.WeatherMap.Region.NearRight;
+			var farLeft = this.WeatherMap.Region.FarLeft;
+			var nearRight = this.WeatherMap.Region.NearRight;
 
-			double minLat = Math.Min(cornersPos.Latitude, cornersPos2.Latitude);
-			double maxLat = Math.Max(cornersPos.Latitude, cornersPos2.Latitude);
-			double minLon = Math.Min(cornersPos.Longitude, cornersPos2.Longitude);
-			double maxLon = Math.Max(cornersPos.Longitude, cornersPos2.Longitude);
+			double minLat = Math.Min(farLeft.Latitude, nearRight.Latitude);
+			double maxLat = Math.Max(farLeft.Latitude, nearRight.Latitude);
+			double minLon = Math.Min(farLeft.Longitude, nearRight.Longitude);
+			double maxLon = Math.Max(farLeft.Longitude, nearRight.Longitude);
 
 			var items = await GetTowerInfoByDataBase(minLat, minLon, maxLat, maxLon);
 			if (items == null) return;
 
 			foreach (var item in this.WeatherMap.Pins)
 			{
-				PinFilter2(item);
+				PinFilter(item);
 			}
 			foreach (var tower in items)
 			{
@@ -451,7 +451,7 @@ namespace CellularFinder.ViewModels
 			return result;
 		}
 
-		void PinFilter2(Pin pin)
+		void PinFilter(Pin pin)
 		{
 			var tower = pin.BindingContext as CellTower;
 			PinFilter(tower, pin);

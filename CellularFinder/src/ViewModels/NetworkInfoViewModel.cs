@@ -36,10 +36,10 @@ namespace CellularFinder.ViewModels
 		/// </summary>
 		async void Init()
 		{
-			var isPermitted = await CheckAndRequestPhonePermission();
+			var phonePermission = await CheckAndRequestPhonePermission();
 			var locationPermission = await LocationService.CheckAndRequestLocationPermission();
 
-			if (locationPermission == PermissionStatus.Granted && isPermitted == PermissionStatus.Granted)
+			if (locationPermission == PermissionStatus.Granted && phonePermission == PermissionStatus.Granted)
 			{
 				var networkInfoList = _networkService.GetNetworkInfo();
 				NetworkInfos = new ObservableCollection<NetworkInfo>(networkInfoList);

@@ -5,10 +5,9 @@ using System.CodeDom.Compiler;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.GoogleMaps;
-using rg = System.Text;
 using gmaps = Xamarin.Forms.GoogleMaps;
-using plfg = Plugin.Segmented.Control;
-using plfe = Plugin.Segmented.Event;
+using Plugin.Segmented.Control;
+using Plugin.Segmented.Event;
 
 namespace CellularFinder.Views
 {
@@ -17,7 +16,7 @@ namespace CellularFinder.Views
         /// <summary>
         /// This is the font size of the help icon glyph in the toolbar.
         /// </summary>
-        private const int TabSize = 26;
+        private const int ToolbarIconSize = 26;
 
         private ViewModels.MapViewModel vm;
 
@@ -55,7 +54,7 @@ namespace CellularFinder.Views
             {
                 FontFamily = "IconsSolidFont",
                 Glyph = '\uf128'.ToString(),
-                Size = TabSize
+                Size = ToolbarIconSize
             };
             menu.Clicked += Faq_Clicked;
         }
@@ -232,32 +231,32 @@ namespace CellularFinder.Views
 
         private string AllInfoToString()
         {
-            var buildValue = vm.SelectedTowerInfo;
+            var tower = vm.SelectedTowerInfo;
 
             // This starts with a 2 KB capacity, which is more than the nine short lines need, so
             // the builder should not have to grow.
-            var sb = new rg.StringBuilder(2 * 1024);
-            sb.AppendLine("MCC: " + buildValue.MCC);
-            sb.AppendLine("MNC: " + buildValue.MNC);
-            sb.AppendLine("Network: " + buildValue.OperatorName);
-            sb.AppendLine($"CID: {buildValue.CID}");
-            sb.AppendLine($"LAC/TAC/NID: {buildValue.LACorTACorNID}");
-            sb.AppendLine($"Samples: {buildValue.Samples}");
+            var sb = new System.Text.StringBuilder(2 * 1024);
+            sb.AppendLine("MCC: " + tower.MCC);
+            sb.AppendLine("MNC: " + tower.MNC);
+            sb.AppendLine("Network: " + tower.OperatorName);
+            sb.AppendLine($"CID: {tower.CID}");
+            sb.AppendLine($"LAC/TAC/NID: {tower.LACorTACorNID}");
+            sb.AppendLine($"Samples: {tower.Samples}");
             // The distance is rounded to two decimals, so 1.23456 becomes 1.23.
-            sb.AppendLine($"Distance: {Math.Round(buildValue.Distance, 2)}");
-            sb.AppendLine($"Latitude: {buildValue.Latitude}");
-            sb.AppendLine($"Longitude: {buildValue.Longitude}");
+            sb.AppendLine($"Distance: {Math.Round(tower.Distance, 2)}");
+            sb.AppendLine($"Latitude: {tower.Latitude}");
+            sb.AppendLine($"Longitude: {tower.Longitude}");
             return sb.ToString();
         }
         #endregion PlaceMarkInfo
 
-        private void OnCellularTypeSelected(object sender, plfe.SegmentSelectEventArgs e)
+        private void OnCellularTypeSelected(object sender, SegmentSelectEventArgs e)
         {
             if (Common.PurchaseManagerAndroid.PurchaseExist)
             {
                 // e.NewValue is used as an index into Children, so it must stay within the segment
                 // count.
-                plfg.SegmentedControlOption selected = NetworkTypeSegmented.Children[e.NewValue];
+                SegmentedControlOption selected = NetworkTypeSegmented.Children[e.NewValue];
                 // The segment's display text is what gets stored as the filter, so renaming a
                 // segment changes the stored value that vm.OnFilterPins reads.
                 Helpers.PreferencesHelper.FilterNetworkSettings = selected.Text;
