@@ -198,7 +198,6 @@ namespace CellularFinder.ViewModels
 
 			if (SelectedTowerInfo != null)
 			{
-				var pos = GlobalStatic.CurrentPosition;
 				double currentAzimuth = data.HeadingMagneticNorth;
 				CalculateDirectionToTower(currentAzimuth, GlobalStatic.CurrentPosition, SelectedTowerInfo.CellTowerPosition);
 			}
@@ -269,7 +268,7 @@ namespace CellularFinder.ViewModels
 				var pos = await locationService.GetLocationAsync();
 				_currentPosition = new Position(pos.Latitude, pos.Longitude);
 				GlobalStatic.CurrentPosition = _currentPosition;
-				var test = CellularService.GetOperatorInfoForPosition(_currentPosition.Latitude, _currentPosition.Longitude);
+				_ = CellularService.GetOperatorInfoForPosition(_currentPosition.Latitude, _currentPosition.Longitude);
 				this.WeatherMap.MyLocationEnabled = true;
 				IsMyLocationVisible = true;
 				this.WeatherMap.MoveToRegion(MapSpan.FromCenterAndRadius(_currentPosition, DefaultViewDistance), false);

@@ -81,7 +81,7 @@ namespace CellularFinder.ViewModels
 			{
 				SpeedTestResult latencyResult = await speedTestClient.TestSpeedAsync(SpeedUnit.MegabitsPerSecond, 8, true, false, false);
 				Ping = latencyResult.Latency.ToString();
-				SpeedTestResult result = await speedTestClient.TestSpeedAsync(SpeedUnit.MegabitsPerSecond, 8, false, true, true);
+				await speedTestClient.TestSpeedAsync(SpeedUnit.MegabitsPerSecond, 8, false, true, true);
 			}
 			finally
 			{

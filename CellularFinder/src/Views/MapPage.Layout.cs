@@ -71,7 +71,7 @@ namespace CellularFinder.Views
         /// </summary>
         private void BuildLayout()
         {
-            Title = (string)((IMarkupExtension)new TranslateExtension { Text = "MapText" }).ProvideValue(null);
+            Title = (string)new TranslateExtension { Text = "MapText" }.ProvideValue(null);
 
             faqItem = new ToolbarItem { StyleId = "faqItem" };
             ToolbarItems.Add(faqItem);

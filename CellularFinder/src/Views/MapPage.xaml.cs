@@ -49,14 +49,13 @@ namespace CellularFinder.Views
 
         private void InitToolbar()
         {
-            var menu = faqItem;
-            menu.IconImageSource = new FontImageSource
+            faqItem.IconImageSource = new FontImageSource
             {
                 FontFamily = "IconsSolidFont",
                 Glyph = '\uf128'.ToString(),
                 Size = ToolbarIconSize
             };
-            menu.Clicked += Faq_Clicked;
+            faqItem.Clicked += Faq_Clicked;
         }
 
         private async void Faq_Clicked(object sender, EventArgs e)

@@ -95,7 +95,7 @@ namespace CellularFinder.Views
             resources.Add("AppIconStyle2", appIconStyle2);
             Resources = resources;
 
-            Title = (string)((IMarkupExtension)new TranslateExtension { Text = "SettingsText" }).ProvideValue(null);
+            Title = (string)new TranslateExtension { Text = "SettingsText" }.ProvideValue(null);
             SetDynamicResource(VisualElement.BackgroundColorProperty, "WeatherBackgroundColor");
 
             var iconColor = (Color)Application.Current.Resources["SettingsIconColor"];
