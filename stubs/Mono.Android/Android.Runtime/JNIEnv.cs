@@ -35,15 +35,15 @@ namespace Android.Runtime
             {
                 return true;
             }
-            var peer = JvmStandIn.PeerOf(obj)?.GetType();
-            for (var t = peer; t != null; t = t.BaseType)
+            var peerType = JvmStandIn.PeerOf(obj)?.GetType();
+            for (var t = peerType; t != null; t = t.BaseType)
             {
                 if (t.GetCustomAttribute<RegisterAttribute>(false)?.Name == name)
                 {
                     return true;
                 }
             }
-            return peer != null && Array.Exists(peer.GetInterfaces(), i => i.GetCustomAttribute<RegisterAttribute>(false)?.Name == name);
+            return peerType != null && Array.Exists(peerType.GetInterfaces(), i => i.GetCustomAttribute<RegisterAttribute>(false)?.Name == name);
         }
 
         public static string GetJniName(Type type)

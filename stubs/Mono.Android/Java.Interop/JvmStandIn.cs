@@ -55,14 +55,14 @@ namespace Java.Interop
             var getter = handlerType.GetMethod(parts[0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes)
                 ?? throw new MissingMethodException(handlerType.FullName, parts[0]);
             var handler = (Delegate)getter.Invoke(null, null)!;
-            var types = handler.GetType().GetMethod("Invoke")!.GetParameters();
+            var parameters = handler.GetType().GetMethod("Invoke")!.GetParameters();
             var descriptors = Parameters(signature);
             var values = new object?[args.Length + 2];
             values[0] = IntPtr.Zero;
             values[1] = target.Handle;
             for (int i = 0; i < args.Length; i++)
             {
-                values[i + 2] = ToJni(args[i], descriptors[i], types[i + 2].ParameterType);
+                values[i + 2] = ToJni(args[i], descriptors[i], parameters[i + 2].ParameterType);
             }
             object? result;
             try
@@ -94,10 +94,10 @@ namespace Java.Interop
             {
                 foreach (var m in t.GetMethods(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                 {
-                    var r = m.GetCustomAttribute<RegisterAttribute>(false);
-                    if (r != null && r.Name == name && r.Signature == signature && !string.IsNullOrEmpty(r.Connector))
+                    var register = m.GetCustomAttribute<RegisterAttribute>(false);
+                    if (register != null && register.Name == name && register.Signature == signature && !string.IsNullOrEmpty(register.Connector))
                     {
-                        return (m, r.Connector!);
+                        return (m, register.Connector!);
                     }
                 }
             }

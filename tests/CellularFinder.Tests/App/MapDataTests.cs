@@ -82,7 +82,7 @@ namespace CellularFinder.Tests.App
             var vm = (MapViewModel)page.BindingContext;
             Assert.Same(tower, vm.SelectedTowerInfo);
             Assert.True(vm.IsAreaInfoVisible);
-            var sheet = (SheetBehavior)AppHost.Tree(page).OfType<View>().SelectMany(view => view.Behaviors).OfType<SheetBehavior>().Single();
+            var sheet = AppHost.Tree(page).OfType<View>().SelectMany(view => view.Behaviors).OfType<SheetBehavior>().Single();
             Assert.True(sheet.IsOpen);
             var spans = AppHost.Tree(page).OfType<Label>().Where(label => label.FormattedText != null).SelectMany(label => label.FormattedText.Spans).Select(span => span.Text).ToList();
             Assert.Contains(tower.MCC, spans);
