@@ -71,7 +71,7 @@ namespace SpeedTestSharp.Client
                 }
                 best = Math.Min(best, watch.Elapsed.TotalMilliseconds);
             }
-            return Math.Round(best, 1);
+            return Math.Round(best, 2);
         }
 
         async Task<double> Measure(int parallelTasks, Func<int, Task<long>> transfer)
